@@ -7,6 +7,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using Rational.Test.Ft.Script;
 using Rational.Test.Ft.Domain.Win;
+using Point = System.Drawing.Point;
 
 
 namespace Rational.Test.Ft.Domain.PBWin32

@@ -115,7 +115,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			// calls made through the field use a null handle.
 			if(!Win32Layer.IsWindowVisible(theTestObject.HWND))
 			{
-				if(FtDebug.DEBUG) debug.Debug(String.Format("This is an invisible Window {0:X}", new IntPtr(theTestObject.HWND).ToInt32()));
+				if(FtDebug.DEBUG) debug.Debug(String.Format("This is an invisible Window {0:X}", theTestObject.HWND.ToInt32()));
 				bInvisible = true;
 			}
 			else
@@ -131,7 +131,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 				bUseNewProxyOnly = FtInstallOptions.GetBooleanOption("rational.test.ft.pb.datawindow.freeform.usenewproxyonly", false);
 				if(FtDebug.DEBUG)
 					debug.Debug("HybridProxyFlag = " + bUseHybridProxy+" ; NewProxyOnlyFlag = "+bUseNewProxyOnly);
-				if(FtDebug.DEBUG) debug.Debug(String.Format("construct hwnd = {0:X} Obj = {1}", new IntPtr(this.HWND).ToInt32(), theTestControl));
+				if(FtDebug.DEBUG) debug.Debug(String.Format("construct hwnd = {0:X} Obj = {1}", this.HWND.ToInt32(), theTestControl));
 			}
 		}
 

@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 using Rational.Test.Ft.Util;
 using Rational.Test.Ft.Sys.Graphical;
 using Rational.Test.Ft.Domain.Win;
+using Point = System.Drawing.Point;
 
 namespace Rational.Test.Ft.Domain.PBWin32
 {
@@ -26,6 +27,9 @@ namespace Rational.Test.Ft.Domain.PBWin32
 	public class PBUtils
 	{
 		public const int MAX_TEXT = 256;
+		public class PBN_DW_FORMAT_TYPE
+		{	public const int SaveAs = 1;
+		}
 		private static IntPtr HWND = IntPtr.Zero;
 		private static bool bPBProxyInitialized=false;
 		private static MyFtDebug debug = new MyFtDebug("PBUtils");

@@ -9,6 +9,7 @@ using Rational.Test.Ft.Sys.Graphical;
 using Rational.Test.Ft.Util;
 using Rational.Test.Ft.Vp;
 using Rational.Test.Ft.Vp.Impl;
+using Point = System.Drawing.Point;
 
 namespace Rational.Test.Ft.Domain.PBWin32
 {

@@ -80,8 +80,26 @@ namespace Interop.cascomLib {
 		}
 
 		public void Dispose() {
-			Finalize();
+			Release();
 			GC.SuppressFinalize(this);
+		}
+
+		~_ISSCASEvents_EventProvider() {
+			Release();
+		}
+
+		/// <summary>
+		/// Unadvises every sink that is still listed.
+		/// </summary>
+		private void Release() {
+			lock(this) {
+				if (m_ConnectionPoint == null)
+					return;
+				foreach (_ISSCASEvents_SinkHelper clsSinkHelper in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(clsSinkHelper.m_dwCookie);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
 		}
 
 	}

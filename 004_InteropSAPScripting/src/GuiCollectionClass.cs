@@ -42,5 +42,10 @@ namespace Interop.SAPScripting
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.PreserveSigAttribute()]
         public virtual extern void Add([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object Item);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-4)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.PreserveSigAttribute()]
+        public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
 }

@@ -34,7 +34,7 @@ namespace InstallCustomAssemblies
 				if (ce == null)
 				{
 					//Register the assemblies
-					ce = RegisterAssembly(Path.Combine(rftCustFolderPath,assemblyName));
+					ce = RegisterAssembly(Path.Combine(rftCustFolderPath,Path.GetFileName(assemblyName)));
 				}
 				// Each argument appends one line. A successful argument has a null result, which
 				// appends an empty line once an earlier line exists.
@@ -54,7 +54,7 @@ namespace InstallCustomAssemblies
 				// The third argument allows overwriting, so rerunning replaces copies that are
 				// already in the folder.
 				File.Copy(FileName,
-						Path.Combine(DestPath, FileName), true );
+						Path.Combine(DestPath, Path.GetFileName(FileName)), true );
 			}
 			catch(Exception ex)
 			{

@@ -1,0 +1,7 @@
+namespace Examples
+{
+	public static class PbExample
+	{
+		public static void Run() { }
+	}
+}

@@ -1,0 +1,7 @@
+namespace Examples
+{
+	public static class SapExample
+	{
+		public static void Run() { }
+	}
+}

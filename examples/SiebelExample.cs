@@ -1,0 +1,7 @@
+namespace Examples
+{
+	public static class SiebelExample
+	{
+		public static void Run() { }
+	}
+}
