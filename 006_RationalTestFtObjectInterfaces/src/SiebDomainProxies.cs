@@ -153,15 +153,13 @@ namespace Rational.Test.Ft.Object.Interfaces {
             InvokeProxyWithGuiDelay("ActivateRow", "(I;)", @params);
         }
         
-        /// <summary>
-        /// The result of the call is discarded, so this method cannot report whether the row is
-        /// expanded. It only performs the call.
-        /// </summary>
-        public virtual void IsRowExpanded(int RowId) {
+        public virtual bool IsRowExpanded(int RowId) {
             object[] @params;
+            object retVal;
             @params = new object[] {
                     RowId};
-            InvokeProxyWithGuiDelay("IsRowExpanded", "(I;)", @params);
+            retVal = InvokeProxyWithGuiDelay("IsRowExpanded", "(I;)", @params);
+            return ((bool)(retVal));
         }
         
         public virtual void DrillDownColumn(string ColumnName, int RowId) {
