@@ -37,6 +37,7 @@ namespace Examples
 			Console.WriteLine("after toolbar NewRecord, Name text: \"" + name.GetProperty("Text") + "\"");
 			Console.WriteLine("menu File has Save Record: " + app.MenuItems["File"].IsExists("Save Record"));
 			Console.WriteLine("page tab of Accounts Screen: " + app.TabPage.GetUIName("Accounts Screen", "Screen"));
+			SiebelSubmitExample.Run();
 		}
 
 		static string Names(ICollection keys)
