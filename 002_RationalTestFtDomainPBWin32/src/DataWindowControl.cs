@@ -178,7 +178,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			if (dc != IntPtr.Zero) 
 				DeleteDC(dc);
 
-			// Only the PBUnits case computes a value. Every other unit kind returns 0.
+			// PBUnits are scaled and Pixels pass through. Every other unit kind returns 0.
 			switch (PBUnitsforThisDW) 
 			{
 				case Units.PBUnits:
@@ -191,6 +191,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 					break;
 
 				case Units.Pixels:
+					pixVal = nPBUnitsValue;
 					break;
 
 				case Units.Thousandths:

@@ -763,9 +763,9 @@ namespace Rational.Test.Ft.Domain.PBWin32
 						throw new UnsupportedSubitemException("Unsupported subitem for Row : Use atRow(atName()) or atRow(atIndex())");
 					}
 				}
-				// A row index is accepted from 0 up to and including the row count; -1 means the
-				// name lookup found no row.
-				if(iRowIndex <=-1 || iRowIndex > dw.GetDataWindowRowCount())
+				// A row index is accepted from 0 to below the row count, which counts header row 0;
+				// -1 means the name lookup found no row.
+				if(iRowIndex <=-1 || iRowIndex >= dw.GetDataWindowRowCount())
 					throw new SubitemNotFoundException(sValue);
 				Subitem subitm1 =  column.GetSubitem();
 				if(subitm1 != null)

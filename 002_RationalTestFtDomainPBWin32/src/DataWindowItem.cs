@@ -182,7 +182,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 		public object GetProperty(string propertyName) {
 			object retValue=null;
 			// Names from the reflection table win over the fixed names below; ".role",
-			// ".editstyle" and ".classindex" are matched exactly and case-sensitively.
+			// ".editstyle" and ".classIndex" are matched exactly and case-sensitively.
 			if (getPropertyLookup.Contains(propertyName)) {
 				if(FtDebug.DEBUG)
 					debug.Debug("GOING TO INVOKE PROPERTY DELEGATE");
@@ -195,7 +195,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			else if (propertyName.Equals(".editstyle")) {
 				retValue=dwo.EditStyleName;
 			}
-			else if (propertyName.Equals(".classindex")) {
+			else if (propertyName.Equals(".classIndex")) {
 				retValue=dwo.ClassIndex;
 			}
 			else

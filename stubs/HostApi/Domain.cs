@@ -46,4 +46,35 @@ namespace Rational.Test.Ft.Domain
 		void SetMouseEventFilter(int filter);
 		void SetActionMethodSpecification(MethodSpecification method);
 	}
+
+	public class MouseEventInfo : IMouseEventInfo
+	{
+		private int x, y;
+		public MouseEventInfo(int x, int y) { this.x = x; this.y = y; }
+		public int GetX() { return x; }
+		public int GetY() { return y; }
+	}
+
+	/// <summary>A mouse action as the host hands it to a proxy; it keeps the event filter and the method the proxy records.</summary>
+	public class MouseActionInfo : IMouseActionInfo
+	{
+		private int eventState, clickCount;
+		private IMouseEventInfo[] events;
+		public int MouseEventFilter;
+		public MethodSpecification ActionMethodSpecification;
+
+		public MouseActionInfo(int eventState, int clickCount, params IMouseEventInfo[] events)
+		{
+			this.eventState = eventState;
+			this.clickCount = clickCount;
+			this.events = events;
+		}
+
+		public int GetEventState() { return eventState; }
+		public int GetClickCount() { return clickCount; }
+		public IMouseEventInfo GetEventInfo(int index) { return events[index]; }
+		public int GetEventCount() { return events.Length; }
+		public void SetMouseEventFilter(int filter) { MouseEventFilter = filter; }
+		public void SetActionMethodSpecification(MethodSpecification method) { ActionMethodSpecification = method; }
+	}
 }

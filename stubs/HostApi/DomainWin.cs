@@ -1,8 +1,11 @@
 // Stand-in for the host test tool's Win32 domain (Rational.Test.Ft.Domain.Win): test controls
-// for windows, the proxy bases that the project's proxies derive from, and the channel's screen.
+// for windows, the proxy of a window by its class and the proxy bases that the project's proxies
+// derive from (class names and child windows come through user32: the native stand-in).
 using System;
 using System.Collections;
 using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Text;
 using Rational.Test.Ft.Script;
 using Rational.Test.Ft.Sys;
 using Rational.Test.Ft.Vp;
@@ -41,9 +44,18 @@ namespace Rational.Test.Ft.Domain.Win
 
 	public class WinTestDomainImplementation
 	{
+		/// <summary>Proxy type per window class, as the host's configuration maps them; other classes get a GenericProxy.</summary>
+		public readonly Hashtable ProxyTypes = new Hashtable();
+
+		[DllImport("user32.dll")]
+		private static extern int GetClassName(IntPtr hWnd, StringBuilder name, int max);
+
 		public virtual ProxyTestObject GetProxy(IWinControl control, IChannel channel)
 		{
-			return new GenericProxy(this, channel, control);
+			StringBuilder name = new StringBuilder(256);
+			GetClassName(control.HWND, name, name.Capacity);
+			Type type = (Type)ProxyTypes[name.ToString()] ?? typeof(GenericProxy);
+			return (ProxyTestObject)Activator.CreateInstance(type, this, channel, control);
 		}
 	}
 
@@ -94,8 +106,20 @@ namespace Rational.Test.Ft.Domain.Win
 		public SubitemProxy(WinTestDomainImplementation domain, IChannel channel, IWinControl theTestObject)
 			: base(domain, channel, theTestObject) { }
 
+		[DllImport("user32.dll")]
+		private static extern IntPtr GetWindow(IntPtr hWnd, uint cmd);
+
 		public virtual void Release() { }
-		public virtual ProxyTestObject[] GetChildren() { return new ProxyTestObject[0]; }
+
+		/// <summary>The proxies of the window's child windows (GW_CHILD, then GW_HWNDNEXT).</summary>
+		public virtual ProxyTestObject[] GetChildren()
+		{
+			ArrayList children = new ArrayList();
+			for (IntPtr child = GetWindow(theTestObject.HWND, 5); child != IntPtr.Zero; child = GetWindow(child, 2))
+				children.Add(domain.GetProxy(new Win32Object(child), channel));
+			return (ProxyTestObject[])children.ToArray(typeof(ProxyTestObject));
+		}
+
 		public virtual void ProcessMouseEvent(IMouseActionInfo action) { }
 		public virtual Point GetScreenPoint(Subitem subitem) { return Point.Empty; }
 		public virtual Point GetScreenPoint(Subitem subitem, Point point) { return Point.Empty; }

@@ -41,7 +41,7 @@ namespace Rational.Test.Ft.Vp.Impl
 	public class TestDataTable : TestData
 	{
 		public readonly string Description;
-		public readonly Hashtable ColumnHeaders = new Hashtable();
+		public readonly SortedList ColumnHeaders = new SortedList();
 		public readonly ArrayList Rows = new ArrayList();
 		public readonly ArrayList Regions = new ArrayList();
 		public bool CompareBothByLeftRegions;

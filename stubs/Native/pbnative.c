@@ -9,7 +9,7 @@
 typedef struct { int x, y; } PT;
 typedef struct { int l, t, r, b; } RC;
 /* One directive: keyword, handle, rest (s), value or text (t), numbers (v). */
-typedef struct { char *kw, *s, *t; long h, v[9]; } L;
+typedef struct { char *kw, *s, *t; long h, v[10]; } L;
 
 #define MAXL 4096
 static L ln[MAXL];
@@ -80,7 +80,7 @@ int StandIn_Load(const char *path)
 			if (!(q = strchr(l->s, ' ')))
 				continue;
 			*q++ = 0;
-			nums(q, l->v, 9);
+			nums(q, l->v, 10);
 		} else
 			l->t = nums(l->s, l->v, 4);
 		n++;
@@ -194,6 +194,12 @@ void StandIn_SetPointer(int x, int y)
 	init();
 	ptx = x;
 	pty = y;
+}
+
+int SetCursorPos(int x, int y)
+{
+	StandIn_SetPointer(x, y);
+	return 1;
 }
 
 unsigned PBN_Initialize(void)
@@ -377,6 +383,24 @@ int ClientToScreen(long h, PT *p)
 	return 1;
 }
 
+int GetClassName(long h, char *out, int max)
+{
+	L *w = win(h);
+	return put(out, w ? w->s : "", max);
+}
+
+/* GW_CHILD (5): the first window whose parent is h; GW_HWNDNEXT (2): the next window with h's parent. */
+long GetWindow(long h, unsigned cmd)
+{
+	L *w = win(h);
+	int k = cmd == 5 ? 0 : w ? w - ln + 1 : n;
+	long parent = cmd == 5 ? h : w ? w->v[9] : -1;
+	for (; k < n; k++)
+		if (!strcmp(ln[k].kw, "window") && ln[k].v[9] == parent)
+			return ln[k].h;
+	return 0;
+}
+
 int ScreenToClient(long h, PT *p)
 {
 	L *w = win(h);
@@ -385,6 +409,23 @@ int ScreenToClient(long h, PT *p)
 	p->x -= w->v[4];
 	p->y -= w->v[5];
 	return 1;
+}
+
+int GetWindowText(long h, char *out, int max)
+{
+	L *l;
+	init();
+	l = find("text", h, NULL, 0);
+	return put(out, l ? l->s : "", max);
+}
+
+/* GWL_STYLE (-16) only. */
+int GetWindowLong(long h, int index)
+{
+	L *l;
+	init();
+	l = find("style", h, NULL, 0);
+	return index == -16 && l ? l->v[0] : 0;
 }
 
 void *CreateDC(const char *driver, const char *device, const char *output, void *initData)
