@@ -10,7 +10,7 @@ namespace Examples
 	/// <summary>
 	/// Plays the host's part for 006: registers a stand-in Sieb application and runs a short script over it.
 	/// </summary>
-	public static class SiebelExample
+	public static class SiebExample
 	{
 		public static void Run()
 		{
@@ -37,7 +37,7 @@ namespace Examples
 			Console.WriteLine("after toolbar NewRecord, Name text: \"" + name.GetProperty("Text") + "\"");
 			Console.WriteLine("menu File has Save Record: " + app.MenuItems["File"].IsExists("Save Record"));
 			Console.WriteLine("page tab of Accounts Screen: " + app.TabPage.GetUIName("Accounts Screen", "Screen"));
-			SiebelSubmitExample.Run();
+			SiebSubmitExample.Run();
 		}
 
 		static string Names(ICollection keys)

@@ -11,7 +11,7 @@ namespace Examples
 	/// Plays the host's part for Submit: hands in a stand-in CAS server, routes an applet's "Submit" to
 	/// its domain object, and submits business-component methods from the applet's test object.
 	/// </summary>
-	public static class SiebelSubmitExample
+	public static class SiebSubmitExample
 	{
 		/// <summary>The host's channel, keeping the work it last ran so that the example can show its error.</summary>
 		class Channel : IChannel
