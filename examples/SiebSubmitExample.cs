@@ -13,26 +13,17 @@ namespace Examples
 	/// </summary>
 	public static class SiebSubmitExample
 	{
-		/// <summary>The host's channel, keeping the work it last ran so that the example can show its error.</summary>
-		class Channel : IChannel
-		{
-			public CASSubmitRunnable Last;
-			public object Send(ChannelRunnable runnable) { Last = (CASSubmitRunnable)runnable; return runnable.Run(); }
-		}
-
 		public static void Run()
 		{
 			CASSubmitRunnable.CASServer = new CasServerStandIn("Contact");
-			Channel channel = new Channel();
-			SiebObjectProxy domain = new SiebObjectProxy("Contact", channel);
+			SiebObjectProxy domain = new SiebObjectProxy("Contact", new InProcessChannel());
 			SiebProxy proxy = new SiebProxy(typeof(SiebAppletTestObject), "Contact Form Applet", "Contact")
 				.Answer("Submit", a => domain.Submit((string)a[0], (object[])a[1]));
 			SiebAppletTestObject applet = new SiebAppletTestObject(new TestObjectReference(proxy));
 
 			applet.Submit("SetFieldValue", "Last Name", "Doe");
 			Console.WriteLine("Submit GetFieldValue(Last Name) on Contact: " + applet.Submit("GetFieldValue", "Last Name"));
-			Console.WriteLine("Submit Delete on Contact: " + (applet.Submit("Delete") ?? "null") + ", error: "
-				+ channel.Last.CASError + " (status " + channel.Last.ReturnValue + ")");
+			Console.WriteLine("Submit Delete on Contact: " + (applet.Submit("Delete") ?? "null"));
 		}
 	}
 }

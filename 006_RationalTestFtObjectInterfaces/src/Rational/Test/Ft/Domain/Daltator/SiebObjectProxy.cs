@@ -1,3 +1,5 @@
+using Rational.Test.Ft.Util;
+
 namespace Rational.Test.Ft.Domain.Daltator
 {
 	/// <summary>
@@ -8,6 +10,8 @@ namespace Rational.Test.Ft.Domain.Daltator
 		private string m_ods;
 		private IChannel m_channel;
 
+		protected static FtDebug debug = new FtDebug("DaltatorDomain");
+
 		public SiebObjectProxy(string ods, IChannel channel)
 		{
 			m_ods = ods;
@@ -16,11 +20,18 @@ namespace Rational.Test.Ft.Domain.Daltator
 
 		/// <summary>
 		/// Runs the method on the object's business component through the CAS server; null if it
-		/// fails or does not finish within the CAS submit timeout.
+		/// fails or does not finish within the CAS submit timeout. An error the server answers with
+		/// is logged as a warning.
 		/// </summary>
 		public object Submit(string method, object[] subItems)
 		{
-			return new AsyncSubmit(m_ods, method, subItems, m_channel).Send();
+			AsyncSubmit submit = new AsyncSubmit(m_ods, method, subItems, m_channel);
+			object retVal = submit.Send();
+			if (submit.CASError != null && submit.CASError.Length > 0)
+			{
+				debug.Warning("Daltator Submit " + method + ": status " + submit.ReturnValue + ", " + submit.CASError);
+			}
+			return retVal;
 		}
 	}
 }
