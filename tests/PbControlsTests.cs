@@ -76,9 +76,10 @@ namespace Tests
 		}
 
 		[Fact]
-		public void TabTestDataListsTheTabsAndTheSelectedOne()
+		public void TabRoleAndTestDataListTheTabsAndTheSelectedOne()
 		{
 			TabControlProxy tabs = (TabControlProxy)Proxy(1003);
+			Assert.Equal("PageTabList", tabs.GetRole());
 			Assert.Equal(new[] { "selected", "tab list" }, tabs.GetTestDataTypes().Keys.Cast<string>().OrderBy(k => k));
 			Assert.Equal(new object[] { "General", "Details", "General", "" }, ((TestDataElementList)((TestDataList)tabs.GetTestData("tab list")).Data).Elements);
 			Assert.Equal(new object[] { "Details" }, ((TestDataElementList)((TestDataList)tabs.GetTestData("selected")).Data).Elements);

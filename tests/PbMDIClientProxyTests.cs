@@ -19,15 +19,29 @@ namespace Tests
 			return proxy;
 		}
 
+		/// <summary>An MDI client with a sheet that reaches under its scroll bar.</summary>
+		private static Control Client(out Button sheet)
+		{
+			Control client = new Control();
+			sheet = new Button();
+			sheet.Bounds = new Rectangle(10, 10, 390, 200);
+			client.Controls.Add(sheet);
+			return client;
+		}
+
 		[Fact]
 		public void AScrollBarClickIsTheClientsOwnWithTheScrollBarSubitem()
 		{
-			Location down = Location.GetScrollDown();
-			object child;
-			ArrayList args = Proxy(null, down).RecordClick(new Point(390, 100), out child);
+			Button sheet;
+			using (Control client = Client(out sheet))
+			{
+				Location down = Location.GetScrollDown();
+				object child;
+				ArrayList args = Proxy(client, down).RecordClick(new Point(390, 100), out child);
 
-			Assert.Same(down, Assert.Single(args));
-			Assert.Null(child);
+				Assert.Same(down, Assert.Single(args));
+				Assert.Null(child);
+			}
 		}
 
 		[Fact]
@@ -41,11 +55,9 @@ namespace Tests
 		[Fact]
 		public void AClickElsewhereGoesToTheBaseBehaviour()
 		{
-			using (Control client = new Control())
+			Button sheet;
+			using (Control client = Client(out sheet))
 			{
-				Button sheet = new Button();
-				sheet.Bounds = new Rectangle(10, 10, 100, 50);
-				client.Controls.Add(sheet);
 				object child;
 				ArrayList args = Proxy(client, Location.GetScrollDown()).RecordClick(new Point(20, 20), out child);
 

@@ -168,18 +168,19 @@ namespace Tests
 		[Fact]
 		public void ListAppletRowColumnAndCellCallsReachTheProxy()
 		{
-			SiebProxy proxy = Answering<SiebListTestObject>("IsRowExpanded", true, "IsColumnExists", false,
-				"GetColumnRepositoryNameByIndex", "Name", "GetCellText", "Beta GmbH");
+			SiebProxy proxy = Answering<SiebListTestObject>("IsColumnExists", false,
+				"GetColumnRepositoryNameByIndex", "Name", "GetCellText", "Beta GmbH").Answer("IsRowExpanded", a => (int)a[0] == 2);
 			SiebListTestObject list = Wrap<SiebListTestObject>(proxy);
 			list.NextRowSet();
 			list.ActivateRow(2);
 			Assert.True(list.IsRowExpanded(2));
+			Assert.False(list.IsRowExpanded(3));
 			list.DrillDownColumn("Name", 2);
 			list.SelectRow(3, "Multiple");
 			Assert.False(list.IsColumnExists("Status"));
 			Assert.Equal("Name", list.GetColumnRepositoryNameByIndex(0));
 			Assert.Equal("Beta GmbH", list.GetCellText("Name", 1));
-			AssertCalls(proxy, "NextRowSet []", "ActivateRow(I;) [2]", "IsRowExpanded(I;) [2]", "DrillDownColumn(L.String;I;) [Name, 2]",
+			AssertCalls(proxy, "NextRowSet []", "ActivateRow(I;) [2]", "IsRowExpanded(I;) [2]", "IsRowExpanded(I;) [3]", "DrillDownColumn(L.String;I;) [Name, 2]",
 				"SelectRow(I;L.String;) [3, Multiple]", "IsColumnExists(L.String;) [Status]", "GetColumnRepositoryNameByIndex(I;) [0]",
 				"GetCellText(L.String;I;) [Name, 1]");
 		}
