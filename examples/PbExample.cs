@@ -40,8 +40,9 @@ namespace Examples
 			Console.WriteLine("alldata: " + Show(dw.GetTestData("alldata")));
 			Console.WriteLine("currentrow: " + Show(dw.GetTestData("currentrow")));
 			Console.WriteLine("Describe(\"DataWindow.FirstRowOnPage\"): " + dw.Describe("DataWindow.FirstRowOnPage"));
-			PBUtils.DrawRect(((MappableProxy)dw.GetChildren()[1]).GetScreenRectangle(), Color.DeepPink);
-			Console.WriteLine("DrawRect: highlighted emp_name");
+			MappableProxy highlighted = (MappableProxy)dw.GetChildren()[1];
+			PBUtils.DrawRect(highlighted.GetScreenRectangle(), Color.DeepPink);
+			Console.WriteLine("DrawRect: highlighted " + highlighted.GetProperty(".name"));
 
 			PbControlsExample.Run();
 		}
