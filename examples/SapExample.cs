@@ -12,7 +12,7 @@ namespace Examples
 	{
 		public static void Run()
 		{
-			var button = new SapButtonStandIn();
+			SapButtonStandIn button = new SapButtonStandIn();
 			GuiShell shell = new SapShellStandIn(new Dictionary<string, GuiComponent> { { "wnd[0]/btn[0]", button } });
 			((GuiButton)shell.FindById("wnd[0]/btn[0]", Type.Missing)).Press();
 			Console.WriteLine("wnd[0]/btn[0] pressed " + button.Presses + " time(s)");

@@ -54,7 +54,7 @@ namespace StandIn.Applications
 				sink.Record(eventId, eventSource, ref eventArgs);
 		}
 
-		public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP) => ppCP = riid == typeof(_ISSCASEvents).GUID ? this : null;
+		public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP) { ppCP = riid == typeof(_ISSCASEvents).GUID ? this : null; }
 
 		public void Advise(object pUnkSink, out int pdwCookie)
 		{
@@ -62,21 +62,21 @@ namespace StandIn.Applications
 			sinks[pdwCookie] = (_ISSCASEvents)pUnkSink;
 		}
 
-		public void Unadvise(int dwCookie) => sinks.Remove(dwCookie);
+		public void Unadvise(int dwCookie) { sinks.Remove(dwCookie); }
 
-		public int SetSubmitTimeout(int timeOut, out string errMsg) => throw new NotImplementedException();
-		public int StartLogging(string filename, bool bAppend, out string errMsg) => throw new NotImplementedException();
-		public int StopLogging(out string errMsg) => throw new NotImplementedException();
-		public int GetLastError(out string errMsg) => throw new NotImplementedException();
-		public int StartRecording(out string errMsg) => throw new NotImplementedException();
-		public int StopRecording(out string errMsg) => throw new NotImplementedException();
-		public int GetObjectFromId(string htmlId, out string casODS, out string errMsg) => throw new NotImplementedException();
-		public int GetRootObject(out string casODS, out string errMsg) => throw new NotImplementedException();
-		public int GetObjectContents(int nMode, string casODS, out string casContentXML, out string errMsg) => throw new NotImplementedException();
-		public int GetObjectDefinitions(string ver, out string casDefnXML, out string errMsg) => throw new NotImplementedException();
-		public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) => throw new NotImplementedException();
-		public void GetConnectionInterface(out Guid pIID) => throw new NotImplementedException();
-		public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC) => throw new NotImplementedException();
-		public void EnumConnections(out IEnumConnections ppEnum) => throw new NotImplementedException();
+		public int SetSubmitTimeout(int timeOut, out string errMsg) { throw new NotImplementedException(); }
+		public int StartLogging(string filename, bool bAppend, out string errMsg) { throw new NotImplementedException(); }
+		public int StopLogging(out string errMsg) { throw new NotImplementedException(); }
+		public int GetLastError(out string errMsg) { throw new NotImplementedException(); }
+		public int StartRecording(out string errMsg) { throw new NotImplementedException(); }
+		public int StopRecording(out string errMsg) { throw new NotImplementedException(); }
+		public int GetObjectFromId(string htmlId, out string casODS, out string errMsg) { throw new NotImplementedException(); }
+		public int GetRootObject(out string casODS, out string errMsg) { throw new NotImplementedException(); }
+		public int GetObjectContents(int nMode, string casODS, out string casContentXML, out string errMsg) { throw new NotImplementedException(); }
+		public int GetObjectDefinitions(string ver, out string casDefnXML, out string errMsg) { throw new NotImplementedException(); }
+		public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) { throw new NotImplementedException(); }
+		public void GetConnectionInterface(out Guid pIID) { throw new NotImplementedException(); }
+		public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC) { throw new NotImplementedException(); }
+		public void EnumConnections(out IEnumConnections ppEnum) { throw new NotImplementedException(); }
 	}
 }

@@ -12,30 +12,30 @@ namespace StandIn.Applications
 
 		public SapShellStandIn(IDictionary<string, GuiComponent> components) { this.components = components; }
 
-		public GuiComponent FindById(string Id, object Raise) => components[Id];
+		public GuiComponent FindById(string Id, object Raise) { return components[Id]; }
 
-		public void SetFocus() => throw new NotSupportedException();
-		public bool Visualize(bool On, object InnerObject) => throw new NotSupportedException();
-		public GuiCollection DumpState(string InnerObject) => throw new NotSupportedException();
-		public void ShowContextMenu() => throw new NotSupportedException();
-		public GuiComponent FindByName(string Name, string Type) => throw new NotSupportedException();
-		public GuiComponent FindByNameEx(string Name, int Type) => throw new NotSupportedException();
-		public GuiComponentCollection FindAllByName(string Name, string Type) => throw new NotSupportedException();
-		public GuiComponentCollection FindAllByNameEx(string Name, int Type) => throw new NotSupportedException();
-		public void SelectContextMenuItem(string FunctionCode) => throw new NotSupportedException();
-		public void SelectContextMenuItemByText(string Text) => throw new NotSupportedException();
-		public void SelectContextMenuItemByPosition(string PositionDesc) => throw new NotSupportedException();
+		public void SetFocus() { throw new NotSupportedException(); }
+		public bool Visualize(bool On, object InnerObject) { throw new NotSupportedException(); }
+		public GuiCollection DumpState(string InnerObject) { throw new NotSupportedException(); }
+		public void ShowContextMenu() { throw new NotSupportedException(); }
+		public GuiComponent FindByName(string Name, string Type) { throw new NotSupportedException(); }
+		public GuiComponent FindByNameEx(string Name, int Type) { throw new NotSupportedException(); }
+		public GuiComponentCollection FindAllByName(string Name, string Type) { throw new NotSupportedException(); }
+		public GuiComponentCollection FindAllByNameEx(string Name, int Type) { throw new NotSupportedException(); }
+		public void SelectContextMenuItem(string FunctionCode) { throw new NotSupportedException(); }
+		public void SelectContextMenuItemByText(string Text) { throw new NotSupportedException(); }
+		public void SelectContextMenuItemByPosition(string PositionDesc) { throw new NotSupportedException(); }
 	}
 
 	public class SapButtonStandIn : GuiButton, GuiComponent
 	{
 		public int Presses { get; private set; }
 
-		public void Press() => Presses++;
+		public void Press() { Presses++; }
 
-		public void SetFocus() => throw new NotSupportedException();
-		public bool Visualize(bool On, object InnerObject) => throw new NotSupportedException();
-		public GuiCollection DumpState(string InnerObject) => throw new NotSupportedException();
-		public void ShowContextMenu() => throw new NotSupportedException();
+		public void SetFocus() { throw new NotSupportedException(); }
+		public bool Visualize(bool On, object InnerObject) { throw new NotSupportedException(); }
+		public GuiCollection DumpState(string InnerObject) { throw new NotSupportedException(); }
+		public void ShowContextMenu() { throw new NotSupportedException(); }
 	}
 }
