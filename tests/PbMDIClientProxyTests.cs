@@ -20,10 +20,10 @@ namespace Tests
 		}
 
 		/// <summary>An MDI client with a sheet that reaches under its scroll bar.</summary>
-		private static Control Client(out Button sheet)
+		private static Control Client()
 		{
 			Control client = new Control();
-			sheet = new Button();
+			Button sheet = new Button();
 			sheet.Bounds = new Rectangle(10, 10, 390, 200);
 			client.Controls.Add(sheet);
 			return client;
@@ -32,8 +32,7 @@ namespace Tests
 		[Fact]
 		public void AScrollBarClickIsTheClientsOwnWithTheScrollBarSubitem()
 		{
-			Button sheet;
-			using (Control client = Client(out sheet))
+			using (Control client = Client())
 			{
 				Location down = Location.GetScrollDown();
 				object child;
@@ -55,14 +54,13 @@ namespace Tests
 		[Fact]
 		public void AClickElsewhereGoesToTheBaseBehaviour()
 		{
-			Button sheet;
-			using (Control client = Client(out sheet))
+			using (Control client = Client())
 			{
 				object child;
 				ArrayList args = Proxy(client, Location.GetScrollDown()).RecordClick(new Point(20, 20), out child);
 
 				Assert.Equal(new Point(20, 20), Assert.Single(args));
-				Assert.Same(sheet, child);
+				Assert.Same(client.Controls[0], child);
 			}
 		}
 	}
