@@ -50,6 +50,8 @@ namespace Tests
 		[Theory]
 		[InlineData(0, 103, 103, 96, 18)]
 		[InlineData(1, 111, 106, 432, 66)]
+		[InlineData(2, 102, 102, 44, 8)]
+		[InlineData(3, 117, 110, 754, 130)]
 		public void TheScreenRectangleFollowsTheObjectsGeometryAndUnits(int units, int x, int y, int width, int height)
 		{
 			DataWindowObjectBaseProxy proxy = PbStandIn.Child("emp_name", "describe 1001 DataWindow.Units=" + units);
@@ -78,6 +80,15 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ACheckBoxWithoutACellIsIndeterminate()
+		{
+			DataWindowObjectBaseProxy proxy = PbStandIn.Child("active", "row 1001 emp_name");
+
+			Assert.Equal("INDETERMINATE", ((TestData)proxy.GetTestData("state")).Data.ToString());
+			Assert.Null(proxy.GetProperty("checked"));
+		}
+
+		[Fact]
 		public void AListBoxListsItsValuesAndSelectsTheCellsPosition()
 		{
 			DataWindowObjectBaseProxy proxy = PbStandIn.Child("state");
@@ -86,6 +97,7 @@ namespace Tests
 			Assert.Equal(new object[] { "DisplayValue", "DataValue" }, all.ColumnHeaders.Values.Cast<object>());
 			Assert.Equal(new[] { "Open 1", "Closed 2", "Held 3" }, all.Rows.Cast<object[]>().Select(r => r[0] + " " + r[1]));
 			Assert.Equal("Closed", ((TestDataText)proxy.GetTestData("selectedText")).Data);
+			Assert.Equal("", ((TestDataText)PbStandIn.Child("state", "row 1001 emp_name\\tstate", "row 1001 Al Ng\\t").GetTestData("selectedText")).Data);
 		}
 
 		[Theory]

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Threading.Tasks;
 using Rational.Test.Ft.Domain;
 using Rational.Test.Ft.Domain.PBWin32;
 using Rational.Test.Ft.Domain.Win;
@@ -131,6 +132,17 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ARowPastTheDataOrBeforeTheFirstStopsScrollingOnTheLastOrFirstPage()
+		{
+			DataWindowControlProxy proxy = PbStandIn.Load();
+
+			Assert.True(Task.Run(() => proxy.GetScreenPoint(Cell(new Index(9)))).Wait(5000));
+			Assert.Equal("3", proxy.Describe("DataWindow.FirstRowOnPage"));
+			Assert.True(Task.Run(() => proxy.GetScreenPoint(Cell(new Index(0)))).Wait(5000));
+			Assert.Equal("1", proxy.Describe("DataWindow.FirstRowOnPage"));
+		}
+
+		[Fact]
 		public void ARowThatDoesNotExistIsNotFound()
 		{
 			DataWindowControlProxy proxy = PbStandIn.Load();
@@ -139,22 +151,32 @@ namespace Tests
 			Assert.Throws<SubitemNotFoundException>(() => proxy.GetScreenPoint(Cell(new Index(6)), new Point(5, 5)));
 		}
 
-		[Fact]
-		public void APixelDataWindowPlaysBackOnTheCellNotOnItsOrigin()
+		[Theory]
+		[InlineData(1, 158, 131)]
+		[InlineData(2, 106, 104)]
+		[InlineData(3, 199, 160)]
+		public void ADataWindowInPixelsThousandthsOrDialogUnitsPlaysBackOnTheCellNotOnItsOrigin(int units, int x, int y)
 		{
-			DataWindowControlProxy proxy = PbStandIn.Load("describe 1001 DataWindow.Units=1", "describe 1001 DataWindow.Header.Height=20",
+			DataWindowControlProxy proxy = PbStandIn.Load("describe 1001 DataWindow.Units=" + units, "describe 1001 DataWindow.Header.Height=20",
 				"describe 1001 DataWindow.Detail.Height=20", "describe 1001 emp_name.Y=1", "describe 1001 emp_name.Width=94", "describe 1001 emp_name.Height=16");
 
-			Assert.Equal(new Point(158, 131), proxy.GetScreenPoint(Cell(new Name("Ann Lee"))));
+			Assert.Equal(new Point(x, y), proxy.GetScreenPoint(Cell(new Name("Ann Lee"))));
+		}
+
+		private static int TempFiles()
+		{
+			return Directory.GetFiles(Path.GetTempPath(), "tmp*").Count(f => f.EndsWith(".tmp"));
 		}
 
 		[Fact]
-		public void TestDataIsEveryRowOrTheCurrentRowUnderTheColumnNames()
+		public void TestDataIsEveryRowOrTheCurrentRowUnderTheColumnNamesAndLeavesNoTempFile()
 		{
 			DataWindowControlProxy proxy = PbStandIn.Load();
+			int tempFiles = TempFiles();
 			TestDataTable all = (TestDataTable)proxy.GetTestData("alldata");
 			TestDataTable current = (TestDataTable)proxy.GetTestData("currentrow");
 
+			Assert.Equal(tempFiles, TempFiles());
 			Assert.Equal(new[] { "Ann Lee", "Bo Chan", "Cy Diaz", "Di Ford", "Ed Gray" }, all.Rows.Cast<string[]>().Select(r => r[0]));
 			Assert.Equal(new object[] { "emp_name", "hire_date", "dept_id", "state", "active", "gender" }, current.ColumnHeaders.Values.Cast<object>());
 			Assert.Equal(new[] { "Bo Chan", "2020-07-15", "10", "1", "N", "M" }, Assert.Single(current.Rows));

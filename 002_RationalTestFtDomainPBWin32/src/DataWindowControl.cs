@@ -178,7 +178,8 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			if (dc != IntPtr.Zero) 
 				DeleteDC(dc);
 
-			// PBUnits are scaled and Pixels pass through. Every other unit kind returns 0.
+			// PBUnits are scaled, Pixels pass through, thousandths of an inch follow the DPI, and a
+			// dialog unit is 8 PBUnits on either axis.
 			switch (PBUnitsforThisDW) 
 			{
 				case Units.PBUnits:
@@ -195,10 +196,12 @@ namespace Rational.Test.Ft.Domain.PBWin32
 					break;
 
 				case Units.Thousandths:
+					pixVal = (int)(nPBUnitsValue * logPixels / 1000.0);
 					break;
 
 				case Units.DialogUnits:
-					break;
+					nPBUnitsValue *= 8;
+					goto case Units.PBUnits;
 			}
 			
 			return	pixVal;
@@ -500,26 +503,28 @@ namespace Rational.Test.Ft.Domain.PBWin32
 		{	
 			int nFirstRow = 0;
 			int nLastRow = 0;
+			int nPrevLastRow = 0;
 			int nVertScrollMax = 0;
 			
 			nFirstRow = DescribeToInt("DataWindow.FirstRowOnPage");
 			nLastRow = DescribeToInt("DataWindow.LastRowOnPage");
 			nVertScrollMax = DescribeToInt("DataWindow.VerticalScrollMaximum");
 
-			// Pages down until the target row is on the last visible page or the last row passes
-			// the vertical scroll maximum. A row beyond all data can make many round trips.
+			// Pages down until the target row is on the page or the last visible row stops moving,
+			// so a row beyond all data stops on the last page.
 			if (nRow > nLastRow) 
 			{
 				do 
 				{
+					nPrevLastRow = nLastRow;
 					DataWindowScrollVertical(ScrollAction.SCROLLACTION_PAGEDOWN);
 					nLastRow = DescribeToInt("DataWindow.LastRowOnPage");
 				} 
-				while (nRow > nLastRow && nLastRow <= nVertScrollMax);
+				while (nRow > nLastRow && nLastRow > nPrevLastRow);
 			}
 			
 			// Runs after the page-down loop, so a row that was overshot is pulled back. It stops
-			// once the first visible row drops below 1.
+			// once the first row is visible, so a row below 1 stops on the first page.
 			if (nRow < nFirstRow)
 			{
 				do 
@@ -527,7 +532,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 					DataWindowScrollVertical(ScrollAction.SCROLLACTION_PAGEUP);
 					nFirstRow = DescribeToInt("DataWindow.FirstRowOnPage");
 				} 
-				while (nRow < nFirstRow && nFirstRow >= 1);
+				while (nRow < nFirstRow && nFirstRow > 1);
 			}
 			
 			// The first visible row is re-read after scrolling, so callers get the actual page

@@ -53,8 +53,9 @@ namespace Rational.Test.Ft.Domain.PBWin32
 				debug.Debug(String.Format("RetrieveData from DW 0x{0:X}",hWnd.ToInt32()));
 			StringBuilder szRetFile = new StringBuilder(512);
 			// The handle is appended to the name returned by GetTempFileName, so the export goes
-			// to a second path; only that second path is deleted afterwards.
-			string tempFile = Path.GetTempFileName()+String.Format("dw0x{0:X}.dat",hWnd.ToInt32());
+			// to a second path; both paths are deleted afterwards.
+			string tempName = Path.GetTempFileName();
+			string tempFile = tempName+String.Format("dw0x{0:X}.dat",hWnd.ToInt32());
 			szRetFile.Append(tempFile);
 			PBUtils.PBNDataWindowSaveAs(hWnd,PBUtils.PBN_DW_FORMAT_TYPE.SaveAs,szRetFile);
 			// Parsing must finish before the delete below, because Data is read only from this
@@ -63,6 +64,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			if (FtDebug.DEBUG)
 				debug.Debug("Data Parsed from the tempfile");
 			System.IO.File.Delete(tempFile);
+			System.IO.File.Delete(tempName);
 			if (FtDebug.DEBUG)
 				debug.Debug("Temp file deleted...."+tempFile);
 			// Row 0 is counted here too, and getDataWindowColumn and columnExists treat it as the

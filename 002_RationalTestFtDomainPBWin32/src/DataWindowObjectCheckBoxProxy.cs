@@ -69,7 +69,9 @@ namespace Rational.Test.Ft.Domain.PBWin32
                 // read, whatever row the check box sits on.
                 String textValue = dwData.GetCellData(dwo.Name, 1);
                 // Any value other than the on value, including the off value or an unknown one,
-                // yields "false"; a null cell (empty grid or missing column) throws here.
+                // yields "false"; a null cell (empty grid or missing column) yields null.
+                if (textValue == null)
+                    return null;
                 if (textValue.Equals(onVal))
                     return "true";
                 return "false";
@@ -106,8 +108,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
         }
 
         public virtual State GetState() {
-            // GetProperty here always returns "true" or "false" or throws, so the indeterminate
-            // result is reached only if that changes.
+            // GetProperty returns null when there is no cell, which gives the indeterminate state.
             object checkedState = GetProperty(PROPERTY_CHECKED);
             if (checkedState != null) {
                 if (checkedState.ToString().Equals("true"))

@@ -130,7 +130,8 @@ namespace Rational.Test.Ft.Domain.PBWin32
                     }
                     String selectedValue = "";
 
-                    if (bColumnFound)
+                    // An empty stored value means nothing is selected, and the text stays empty.
+                    if (bColumnFound && !String.IsNullOrEmpty(selectedItem))
                     {
                         // The stored value is used as a 1-based position into the items, e.g. "2"
                         // selects the second item; a non-numeric or out-of-range value throws

@@ -111,8 +111,8 @@ namespace Rational.Test.Ft.Domain.PBWin32
 		/// <returns></returns>
 		public static uint PBNDataWindowSaveAs(IntPtr hWnd, int iSaveAsType, StringBuilder strFileName)
 		{   InitializePBNative();
-			// Always passes save-as type 1 with headings included.
-			return(PBN_DataWindowSaveAs(hWnd, 1, strFileName, true));
+			// Passes the caller's save-as type, with headings included.
+			return(PBN_DataWindowSaveAs(hWnd, iSaveAsType, strFileName, true));
 		}
 		/// <summary>
 		/// Get DataWindow Child of a DataWindow
@@ -282,9 +282,13 @@ namespace Rational.Test.Ft.Domain.PBWin32
 						nPixel = nPBUnitsValue;
 					break;
 				case 2:
+					//thousandths of an inch, scaled by the display DPI
+					nPixel = (int)(nPBUnitsValue * nLogPixelsPerDpoint / 1000.0);
 					break;
 				case 3:
-					break;
+					//dialog units, 8 PowerBuilder units each on either axis
+					nPBUnitsValue *= 8;
+					goto case 0;
 			}
 			return nPixel;
 		}

@@ -148,7 +148,11 @@ static long prop(long h, const char *o, const char *a, const char **s)
 static int pix(long h, long v, int y)
 {
 	long u = prop(h, "DataWindow", "Units", NULL);
-	return u == 1 ? v : u ? 0 : (int)(v * 96 * (y ? 0.0026042 : 0.0022779));
+	if (u == 1)
+		return v;
+	if (u == 2)
+		return (int)(v * 96 / 1000.0);
+	return (int)(v * (u == 3 ? 8 : 1) * 96 * (y ? 0.0026042 : 0.0022779));
 }
 
 /* Band under the pointer ("" outside the client area) and the object there as "name\trow". */
