@@ -467,6 +467,12 @@ namespace Rational.Test.Ft.Domain.PBWin32
 				case BandType.Header:
 					szDwDescribe = "DataWindow.Header";
 					break;
+				case BandType.Footer:
+					szDwDescribe = "DataWindow.Footer";
+					break;
+				case BandType.Summary:
+					szDwDescribe = "DataWindow.Summary";
+					break;
 				default:
 					break;
 			}
@@ -477,8 +483,8 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			bandrect.Y = dwRectangle.Top;
 
 			bandrect.Width = dwRectangle.Width;
-			// With a band other than Detail or Header the query becomes ".Height", which has no
-			// prefix. That reply goes through the GetMeasureInPixel fallback.
+			// With a band other than Detail, Header, Footer or Summary the query becomes ".Height",
+			// which has no prefix. That reply goes through the GetMeasureInPixel fallback.
 			bandrect.Height = GetMeasureInPixel(szDwDescribe+".Height", PBUnitAxis.Y);
 
 			Describe("DataWindow.X");

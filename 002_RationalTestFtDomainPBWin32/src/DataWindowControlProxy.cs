@@ -187,10 +187,13 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			try
 			{
 				string retstr = PBUtils.Describe(HWND,"DataWindow.Objects");
-				// Only a log line depends on this check. A "!" or "?" result still goes on to be
-				// split, and lookups on those names do not match any edit style.
+				// A "!" or "?" result names no objects, so only the children found so far are
+				// returned.
 				if(retstr.Equals("!") || retstr.Equals("?"))
+				{
 					if(FtDebug.DEBUG) debug.Debug("We have a null list");
+					return (Rational.Test.Ft.Domain.ProxyTestObject[])array.ToArray(typeof(Rational.Test.Ft.Domain.ProxyTestObject));
+				}
 				string inlist = retstr;
 				string[] outlist = inlist.Split(new char[] { '\t' });
 				for(int i =0 ;i < outlist.Length; i++)
@@ -679,9 +682,11 @@ namespace Rational.Test.Ft.Domain.PBWin32
 					}
 				}
 				// Only -1 is rejected here. Unlike the overload that takes an offset, this one
-				// does not check the index against the row count or the column name.
+				// does not check the index against the row count; an unknown column is rejected.
 				if(iRowIndex == -1)
 					throw new SubitemNotFoundException(sValue);
+				if(!dw.IsValidColumn(colname.GetName()))
+					throw new SubitemNotFoundException(colname);
 				// Scroll first so that GetPointToClickAtCell returns a point that is visible.
 				dw.ScrollIntoViewVertical(iRowIndex);						
 				point = dw.GetPointToClickAtCell(iRowIndex,colname.GetName());
@@ -794,7 +799,14 @@ namespace Rational.Test.Ft.Domain.PBWin32
 				}
 			}
 			else if(subitem is Header)
-				point =  base.GetCenterPoint();
+			{
+				// The offset is from the header's top-left, as for a cell; outside the header the
+				// click goes to its centre.
+				point = GetScreenPoint(subitem);
+				Rectangle r = new DataWindowControl(HWND).GetHeaderRect((string)((Name)((Header)subitem).GetValue()).GetValue());
+				if(r.Contains(r.X + pt.X, r.Y + pt.Y))
+					point = new Point(r.X + pt.X, r.Y + pt.Y);
+			}
 
 			return point;
 		}

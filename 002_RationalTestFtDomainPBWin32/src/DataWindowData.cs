@@ -69,7 +69,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 				debug.Debug("Temp file deleted...."+tempFile);
 			// Row 0 is counted here too, and getDataWindowColumn and columnExists treat it as the
 			// header row; the column count comes from row 0 alone, so a shorter later row can fail
-			// in getDataWindowRow.
+			// in getDataWindowColumn.
 			nRowCount=Data.Count;
 			if(nRowCount>0)
 				nColCount=((string[])Data[0]).Length;
@@ -109,10 +109,11 @@ namespace Rational.Test.Ft.Domain.PBWin32
 		/// <returns></returns>
 		public string[] getDataWindowRow(int nIndex) {
 			// Only the upper bound is checked; a negative index reaches the ArrayList and throws.
+			// Cells missing from a row shorter than row 0 stay null.
 			if(nIndex>=nRowCount)
 				return null;
 			string[] retData = new string[nColCount];
-			for (int i=0;i<nColCount;i++) 
+			for (int i=0;i<nColCount && i<((String[])Data[nIndex]).Length;i++) 
 				retData[i]=((String[])Data[nIndex])[i];
 			return retData;
 		}
@@ -216,7 +217,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			string[] firstRow=getDataWindowRow(0);
 			for(int index=0;index<nColCount;index++) {
 				if (firstRow[index].Equals(columnName)) {
-					return ((String[])Data[nRowNumber])[index];
+					return index<((String[])Data[nRowNumber]).Length ? ((String[])Data[nRowNumber])[index] : null;
 				}
 			}
 			return null;

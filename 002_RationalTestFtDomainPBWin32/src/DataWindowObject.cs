@@ -249,7 +249,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
         public void TraceAll()
         {
             if (FtDebug.DEBUG)
-                debug.Debug(String.Format("DWObjAtPoint = 0x{0:X}/{1}/{2}/{3}", Handle.ToInt32(), objectType, name, this.EditStyle, className));
+                debug.Debug(String.Format("DWObjAtPoint = 0x{0:X}/{1}/{2}/{3}/{4}", Handle.ToInt32(), objectType, name, this.EditStyle, className));
         }
 
         public int ClassIndex
