@@ -66,13 +66,14 @@ namespace Tests
 
 		// The runtime creates the provider named by the event interface's ComEventInterface attribute: so does this test.
 		[Fact]
-		public void RecordReachesSubscribersUntilRemovedOrDisposed()
+		public void RecordReachesSubscribersUntilRemovedOrDisposedAndARemoveBeforeAnyAddIsIgnored()
 		{
 			ComEventInterfaceAttribute attr = (ComEventInterfaceAttribute)typeof(_ISSCASEvents_Event).GetCustomAttributes(typeof(ComEventInterfaceAttribute), false)[0];
 			_ISSCASEvents_Event events = (_ISSCASEvents_Event)Activator.CreateInstance(attr.EventProvider, server);
 			List<string> got = new List<string>();
 			_ISSCASEvents_RecordEventHandler a = (string id, string source, ref object args) => got.Add("a " + id + " " + source + " " + args);
 			_ISSCASEvents_RecordEventHandler b = (string id, string source, ref object args) => got.Add("b " + id + " " + source + " " + args);
+			events.Record -= a;
 			events.Record += a;
 			events.Record += b;
 			server.FireRecord("1", "Contact", "x");

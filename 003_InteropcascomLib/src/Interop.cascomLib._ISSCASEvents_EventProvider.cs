@@ -46,8 +46,8 @@ namespace Interop.cascomLib {
 				lock (this)
 				{
 					// count is read before removal; a value of 1 means the last sink has just been
-					// removed.
-					int count = m_aEventSinkHelpers.Count;
+					// removed. With no sink list (nothing subscribed) it is 0 and nothing is removed.
+					int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 					for (int i=0; i<count; i++)
 					{
 						_ISSCASEvents_SinkHelper clsSinkHelper = (_ISSCASEvents_SinkHelper)m_aEventSinkHelpers[i];
