@@ -510,11 +510,9 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			int nFirstRow = 0;
 			int nLastRow = 0;
 			int nPrevLastRow = 0;
-			int nVertScrollMax = 0;
 			
 			nFirstRow = DescribeToInt("DataWindow.FirstRowOnPage");
 			nLastRow = DescribeToInt("DataWindow.LastRowOnPage");
-			nVertScrollMax = DescribeToInt("DataWindow.VerticalScrollMaximum");
 
 			// Pages down until the target row is on the page or the last visible row stops moving,
 			// so a row beyond all data stops on the last page.
