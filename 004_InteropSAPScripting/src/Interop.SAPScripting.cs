@@ -6,12 +6,12 @@ namespace Interop.SAPScripting
     
     /// <summary>
     /// COM coclass wrapper; instances come from the COM runtime, never from a managed constructor.
-    /// ClassInterface 0 means no class interface is generated, so callers must go through ISapShell
+    /// ClassInterfaceType.None means no class interface is generated, so callers must go through ISapShell
     /// or GuiShell; each DispId must match the server's dispatch table or late-bound calls reach
     /// the wrong member.
     /// </summary>
     [ComImport()]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("91F2A233-AF43-48EE-ACAD-CB89965C700D")]
     public class GuiShellClass : ISapShell, GuiShell
     {
@@ -21,7 +21,7 @@ namespace Interop.SAPScripting
         /// PreserveSig passes the native signature through unchanged; renaming a method is harmless
         /// but changing its DispId or parameter order breaks the call.
         /// </summary>
-        [DispId(((int)(32024)))]
+        [DispId(32024)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SetFocus();
         
@@ -30,7 +30,7 @@ namespace Interop.SAPScripting
         /// missing-value VARIANT rather than null; the bool result reports the outcome of the
         /// highlight request.
         /// </summary>
-        [DispId(((int)(32039)))]
+        [DispId(32039)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern bool Visualize(bool On, [System.Runtime.InteropServices.Optional()] [MarshalAs(UnmanagedType.Struct)] object InnerObject);
         
@@ -38,12 +38,12 @@ namespace Interop.SAPScripting
         /// InnerObject goes across as a BSTR, so a null string reaches the server as a null BSTR,
         /// not an empty one.
         /// </summary>
-        [DispId(((int)(31194)))]
+        [DispId(31194)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiCollection DumpState([MarshalAs(UnmanagedType.BStr)] string InnerObject);
         
-        [DispId(((int)(32068)))]
+        [DispId(32068)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void ShowContextMenu();
         
@@ -51,12 +51,12 @@ namespace Interop.SAPScripting
         /// Raise is an optional VARIANT; the return is marshalled as an interface pointer, so the
         /// caller receives a GuiComponent reference, which may need a cast to a more specific type.
         /// </summary>
-        [DispId(((int)(32029)))]
+        [DispId(32029)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponent FindById([MarshalAs(UnmanagedType.BStr)] string Id, [System.Runtime.InteropServices.Optional()] [MarshalAs(UnmanagedType.Struct)] object Raise);
         
-        [DispId(((int)(32026)))]
+        [DispId(32026)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponent FindByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
@@ -65,7 +65,7 @@ namespace Interop.SAPScripting
         /// The Ex variants take the component type as an int instead of a string; keep both
         /// overloads because they map to separate dispatch ids (32034 versus 32026).
         /// </summary>
-        [DispId(((int)(32034)))]
+        [DispId(32034)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponent FindByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
@@ -74,12 +74,12 @@ namespace Interop.SAPScripting
         /// Returns a collection rather than one component, so callers should check its length
         /// instead of relying on an exception when nothing matches.
         /// </summary>
-        [DispId(((int)(32035)))]
+        [DispId(32035)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponentCollection FindAllByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         
-        [DispId(((int)(32036)))]
+        [DispId(32036)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponentCollection FindAllByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
@@ -89,15 +89,15 @@ namespace Interop.SAPScripting
         /// how the entry is identified: by function code, by visible text, or by a position
         /// description string.
         /// </summary>
-        [DispId(((int)(34100)))]
+        [DispId(34100)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SelectContextMenuItem([MarshalAs(UnmanagedType.BStr)] string FunctionCode);
         
-        [DispId(((int)(34101)))]
+        [DispId(34101)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SelectContextMenuItemByText([MarshalAs(UnmanagedType.BStr)] string Text);
         
-        [DispId(((int)(34102)))]
+        [DispId(34102)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SelectContextMenuItemByPosition([MarshalAs(UnmanagedType.BStr)] string PositionDesc);
     }
@@ -108,49 +108,49 @@ namespace Interop.SAPScripting
     /// declares its own members.
     /// </summary>
     [ComImport()]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("4F2221C4-2E47-447B-8DBA-BD05FF3473DD")]
     public class GuiSimpleContainerClass : ISapSimpleContainerTarget, GuiSimpleContainer
     {
         
-        [DispId(((int)(32024)))]
+        [DispId(32024)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SetFocus();
         
-        [DispId(((int)(32039)))]
+        [DispId(32039)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern bool Visualize(bool On, [System.Runtime.InteropServices.Optional()] [MarshalAs(UnmanagedType.Struct)] object InnerObject);
         
-        [DispId(((int)(31194)))]
+        [DispId(31194)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiCollection DumpState([MarshalAs(UnmanagedType.BStr)] string InnerObject);
         
-        [DispId(((int)(32068)))]
+        [DispId(32068)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void ShowContextMenu();
         
-        [DispId(((int)(32029)))]
+        [DispId(32029)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponent FindById([MarshalAs(UnmanagedType.BStr)] string Id, [System.Runtime.InteropServices.Optional()] [MarshalAs(UnmanagedType.Struct)] object Raise);
         
-        [DispId(((int)(32026)))]
+        [DispId(32026)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponent FindByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         
-        [DispId(((int)(32034)))]
+        [DispId(32034)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponent FindByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
         
-        [DispId(((int)(32035)))]
+        [DispId(32035)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponentCollection FindAllByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         
-        [DispId(((int)(32036)))]
+        [DispId(32036)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponentCollection FindAllByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
@@ -159,74 +159,74 @@ namespace Interop.SAPScripting
         /// Both the property name and the result are BSTRs, so the value comes back as a managed
         /// string and any parsing is the caller's job.
         /// </summary>
-        [DispId(((int)(32103)))]
+        [DispId(32103)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetListProperty([MarshalAs(UnmanagedType.BStr)] string Property);
     }
     
     /// <summary>
-    /// TypeLibType 2 is an extra type-library flag present only on this class; keep it when
+    /// TypeLibType FCanCreate is an extra type-library flag present only on this class; keep it when
     /// regenerating so the splitter metadata stays the same.
     /// </summary>
     [ComImport()]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("ACE7F017-94B7-4AC4-8F28-91B6E8CC9DDA")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class GuiSplitClass : ISapSplitTarget, GuiSplit
     {
         
-        [DispId(((int)(32024)))]
+        [DispId(32024)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SetFocus();
         
-        [DispId(((int)(32039)))]
+        [DispId(32039)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern bool Visualize(bool On, [System.Runtime.InteropServices.Optional()] [MarshalAs(UnmanagedType.Struct)] object InnerObject);
         
-        [DispId(((int)(31194)))]
+        [DispId(31194)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiCollection DumpState([MarshalAs(UnmanagedType.BStr)] string InnerObject);
         
-        [DispId(((int)(32068)))]
+        [DispId(32068)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void ShowContextMenu();
         
-        [DispId(((int)(32029)))]
+        [DispId(32029)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponent FindById([MarshalAs(UnmanagedType.BStr)] string Id, [System.Runtime.InteropServices.Optional()] [MarshalAs(UnmanagedType.Struct)] object Raise);
         
-        [DispId(((int)(32026)))]
+        [DispId(32026)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponent FindByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         
-        [DispId(((int)(32034)))]
+        [DispId(32034)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponent FindByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
         
-        [DispId(((int)(32035)))]
+        [DispId(32035)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponentCollection FindAllByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         
-        [DispId(((int)(32036)))]
+        [DispId(32036)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponentCollection FindAllByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
         
-        [DispId(((int)(34100)))]
+        [DispId(34100)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SelectContextMenuItem([MarshalAs(UnmanagedType.BStr)] string FunctionCode);
         
-        [DispId(((int)(34101)))]
+        [DispId(34101)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SelectContextMenuItemByText([MarshalAs(UnmanagedType.BStr)] string Text);
         
-        [DispId(((int)(34102)))]
+        [DispId(34102)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SelectContextMenuItemByPosition([MarshalAs(UnmanagedType.BStr)] string PositionDesc);
         
@@ -234,7 +234,7 @@ namespace Interop.SAPScripting
         /// Splitter sizing uses low dispatch ids 1 to 4, separate from the shared 32000-range ids,
         /// so they must not be renumbered to follow the pattern of the other members.
         /// </summary>
-        [DispId(((int)(1)))]
+        [DispId(1)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int GetColSize(int Id);
         
@@ -242,11 +242,11 @@ namespace Interop.SAPScripting
         /// Id selects the column and Size is the new width; the setter returns nothing, so read the
         /// value back with GetColSize to confirm what was applied.
         /// </summary>
-        [DispId(((int)(2)))]
+        [DispId(2)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SetColSize(int Id, int Size);
         
-        [DispId(((int)(3)))]
+        [DispId(3)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int GetRowSize(int Id);
         
@@ -254,7 +254,7 @@ namespace Interop.SAPScripting
         /// Row counterpart of SetColSize, with the same Id and Size meaning and the same read-back
         /// via GetRowSize.
         /// </summary>
-        [DispId(((int)(4)))]
+        [DispId(4)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SetRowSize(int Id, int Size);
     }
@@ -264,25 +264,25 @@ namespace Interop.SAPScripting
     /// find methods, so child lookup must start from a container such as the status bar.
     /// </summary>
     [ComImport()]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("94A8E2C4-C87E-4FD8-A031-DB9025374DBF")]
     public class GuiStatusPaneClass : ISapStatusPaneTarget, GuiStatusPane
     {
         
-        [DispId(((int)(32024)))]
+        [DispId(32024)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SetFocus();
         
-        [DispId(((int)(32039)))]
+        [DispId(32039)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern bool Visualize(bool On, [System.Runtime.InteropServices.Optional()] [MarshalAs(UnmanagedType.Struct)] object InnerObject);
         
-        [DispId(((int)(31194)))]
+        [DispId(31194)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiCollection DumpState([MarshalAs(UnmanagedType.BStr)] string InnerObject);
         
-        [DispId(((int)(32068)))]
+        [DispId(32068)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void ShowContextMenu();
     }
@@ -292,49 +292,49 @@ namespace Interop.SAPScripting
     /// selectors that the shell and splitter expose.
     /// </summary>
     [ComImport()]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("AC9CB337-DA42-45C3-88DD-18F39E8BEC39")]
     public class GuiStatusbarClass : ISapStatusbarTarget, GuiStatusbar
     {
         
-        [DispId(((int)(32024)))]
+        [DispId(32024)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void SetFocus();
         
-        [DispId(((int)(32039)))]
+        [DispId(32039)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern bool Visualize(bool On, [System.Runtime.InteropServices.Optional()] [MarshalAs(UnmanagedType.Struct)] object InnerObject);
         
-        [DispId(((int)(31194)))]
+        [DispId(31194)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiCollection DumpState([MarshalAs(UnmanagedType.BStr)] string InnerObject);
         
-        [DispId(((int)(32068)))]
+        [DispId(32068)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void ShowContextMenu();
         
-        [DispId(((int)(32029)))]
+        [DispId(32029)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponent FindById([MarshalAs(UnmanagedType.BStr)] string Id, [System.Runtime.InteropServices.Optional()] [MarshalAs(UnmanagedType.Struct)] object Raise);
         
-        [DispId(((int)(32026)))]
+        [DispId(32026)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponent FindByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         
-        [DispId(((int)(32034)))]
+        [DispId(32034)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponent FindByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
         
-        [DispId(((int)(32035)))]
+        [DispId(32035)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponentCollection FindAllByName([MarshalAs(UnmanagedType.BStr)] string Name, [MarshalAs(UnmanagedType.BStr)] string Type);
         
-        [DispId(((int)(32036)))]
+        [DispId(32036)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern GuiComponentCollection FindAllByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
@@ -343,7 +343,7 @@ namespace Interop.SAPScripting
         /// DoubleClick uses its own id 32750 and takes no target, so it acts on the status bar as a
         /// whole.
         /// </summary>
-        [DispId(((int)(32750)))]
+        [DispId(32750)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void DoubleClick();
     }
