@@ -8,8 +8,8 @@ namespace InstallCustomAssemblies
 {
 	public class InstallAssemblies
 	{
-		private const string RFT_CUST_FOLDER_PATH = @"SOFTWARE\Rational Software\Rational Test\8";
-		private const string RFT_CUST_FOLDER_KEY = @"Rational FT Customization Directory";
+		private const string RFT_CUST_FOLDER_REGISTRY_KEY = @"SOFTWARE\Rational Software\Rational Test\8";
+		private const string RFT_CUST_FOLDER_VALUE_NAME = @"Rational FT Customization Directory";
 
 		[STAThread]
 		public static void Main( string[] args )
@@ -25,36 +25,36 @@ namespace InstallCustomAssemblies
 	
 			string errorMessage = null;
 			//Loop through the arguments and call CopyFile and RegisterAssembly on each;
-			foreach(string assemblyName in args)
+			foreach(string assemblyPath in args)
 			{
 				//Copy the assemblies into the path
-				string ce = CopyFile(rftCustFolderPath, assemblyName); 
+				string error = CopyFile(rftCustFolderPath, assemblyPath); 
 				// Registration runs only when the copy succeeded, so a failed copy contributes its
 				// own message and nothing is registered for that name.
-				if (ce == null)
+				if (error == null)
 				{
 					//Register the assemblies
-					ce = RegisterAssembly(Path.Combine(rftCustFolderPath,Path.GetFileName(assemblyName)));
+					error = RegisterAssembly(Path.Combine(rftCustFolderPath,Path.GetFileName(assemblyPath)));
 				}
 				// Each argument appends one line. A successful argument has a null result, which
 				// appends an empty line once an earlier line exists.
-				errorMessage = (errorMessage != null) ? errorMessage + System.Environment.NewLine + ce : ce; 
+				errorMessage = (errorMessage != null) ? errorMessage + System.Environment.NewLine + error : error; 
 			}
 
 			//Echo the error
 			if (errorMessage != null && errorMessage != string.Empty)
 				System.Console.WriteLine(errorMessage);
 		}
-        private static string CopyFile(string DestPath, string FileName)
+        private static string CopyFile(string DestPath, string SourcePath)
 		{
 			string copyErr = null;
 			try
 			{
-                System.Console.WriteLine("Copying file {0} to Folder {1}", FileName, DestPath);
+                System.Console.WriteLine("Copying file {0} to Folder {1}", SourcePath, DestPath);
 				// The third argument allows overwriting, so rerunning replaces copies that are
 				// already in the folder.
-				File.Copy(FileName,
-						Path.Combine(DestPath, Path.GetFileName(FileName)), true );
+				File.Copy(SourcePath,
+						Path.Combine(DestPath, Path.GetFileName(SourcePath)), true );
 			}
 			catch(Exception ex)
 			{
@@ -70,10 +70,10 @@ namespace InstallCustomAssemblies
 		{
 			string customizationFolder = null;
 			RegistryKey reg = Registry.LocalMachine;
-			RegistryKey key = reg.OpenSubKey(RFT_CUST_FOLDER_PATH);
+			RegistryKey key = reg.OpenSubKey(RFT_CUST_FOLDER_REGISTRY_KEY);
 			if (key != null)
 			{
-				object o = key.GetValue(RFT_CUST_FOLDER_KEY);
+				object o = key.GetValue(RFT_CUST_FOLDER_VALUE_NAME);
 				if (o != null)
 				{
 					customizationFolder = o.ToString();
@@ -87,17 +87,17 @@ namespace InstallCustomAssemblies
 		private static string RegisterAssembly( string AsmPath )
 		{
 			RegistrationServices RegSrv = null;
-			Assembly ass = null;
+			Assembly assembly = null;
 			string ret = null;
 
 			try
 			{
 				RegSrv = new RegistrationServices();
-				ass = Assembly.LoadFrom( AsmPath );
+				assembly = Assembly.LoadFrom( AsmPath );
 
 				// SetCodeBase records the loaded file's location in the COM registration, so
 				// clients load the copy in the customization folder rather than the source file.
-				bool regResult = RegSrv.RegisterAssembly( ass, AssemblyRegistrationFlags.SetCodeBase );
+				bool regResult = RegSrv.RegisterAssembly( assembly, AssemblyRegistrationFlags.SetCodeBase );
 
 				if( !regResult )
 				{
@@ -110,7 +110,7 @@ namespace InstallCustomAssemblies
 			}
 			finally
 			{
-				ass = null;
+				assembly = null;
 			}
 			return ret;
 		}
