@@ -21,7 +21,7 @@ namespace Rational.Test.Ft.Object.Interfaces
 		public SiebAppletTestObject(SpyMappedTestObject mappedObject, TestObject anchor, long scriptCommandFlags) : base(mappedObject, anchor, scriptCommandFlags)
 		{
 		}
-		public SiebAppletTestObject(TestObjectReference ref_Renamed) : base(ref_Renamed)
+		public SiebAppletTestObject(TestObjectReference reference) : base(reference)
 		{
 		}
 		public SiebAppletTestObject(TestObject obj) : base(obj)

@@ -24,7 +24,7 @@ namespace Rational.Test.Ft.Object.Interfaces
 		public SiebApplicationTestObject(SpyMappedTestObject mappedObject, TestObject anchor, long scriptCommandFlags) : base(mappedObject, anchor, scriptCommandFlags)
 		{
 		}
-		public SiebApplicationTestObject(TestObjectReference ref_Renamed) : base(ref_Renamed)
+		public SiebApplicationTestObject(TestObjectReference reference) : base(reference)
 		{
 		}
 		public SiebApplicationTestObject(TestObject obj) : base(obj)

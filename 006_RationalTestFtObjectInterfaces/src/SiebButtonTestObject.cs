@@ -21,7 +21,7 @@ namespace Rational.Test.Ft.Object.Interfaces
 		public SiebButtonTestObject(SpyMappedTestObject mappedObject, TestObject anchor, long scriptCommandFlags) : base(mappedObject, anchor, scriptCommandFlags)
 		{
 		}
-		public SiebButtonTestObject(TestObjectReference ref_Renamed) : base(ref_Renamed)
+		public SiebButtonTestObject(TestObjectReference reference) : base(reference)
 		{
 		}
 		public SiebButtonTestObject(TestObject obj) : base(obj)

@@ -21,7 +21,7 @@ namespace Rational.Test.Ft.Object.Interfaces
 		public SiebCalculatorTestObject(SpyMappedTestObject mappedObject, TestObject anchor, long scriptCommandFlags) : base(mappedObject, anchor, scriptCommandFlags)
 		{
 		}
-		public SiebCalculatorTestObject(TestObjectReference ref_Renamed) : base(ref_Renamed)
+		public SiebCalculatorTestObject(TestObjectReference reference) : base(reference)
 		{
 		}
 		public SiebCalculatorTestObject(TestObject obj) : base(obj)

@@ -21,7 +21,7 @@ namespace Rational.Test.Ft.Object.Interfaces
 		public SiebCalendarTestObject(SpyMappedTestObject mappedObject, TestObject anchor, long scriptCommandFlags) : base(mappedObject, anchor, scriptCommandFlags)
 		{
 		}
-		public SiebCalendarTestObject(TestObjectReference ref_Renamed) : base(ref_Renamed)
+		public SiebCalendarTestObject(TestObjectReference reference) : base(reference)
 		{
 		}
 		public SiebCalendarTestObject(TestObject obj) : base(obj)

@@ -21,7 +21,7 @@ namespace Rational.Test.Ft.Object.Interfaces
 		public SiebCheckboxTestObject(SpyMappedTestObject mappedObject, TestObject anchor, long scriptCommandFlags) : base(mappedObject, anchor, scriptCommandFlags)
 		{
 		}
-		public SiebCheckboxTestObject(TestObjectReference ref_Renamed) : base(ref_Renamed)
+		public SiebCheckboxTestObject(TestObjectReference reference) : base(reference)
 		{
 		}
 		public SiebCheckboxTestObject(TestObject obj) : base(obj)

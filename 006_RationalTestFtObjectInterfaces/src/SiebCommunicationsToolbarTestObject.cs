@@ -21,7 +21,7 @@ namespace Rational.Test.Ft.Object.Interfaces
 		public SiebCommunicationsToolbarTestObject(SpyMappedTestObject mappedObject, TestObject anchor, long scriptCommandFlags) : base(mappedObject, anchor, scriptCommandFlags)
 		{
 		}
-		public SiebCommunicationsToolbarTestObject(TestObjectReference ref_Renamed) : base(ref_Renamed)
+		public SiebCommunicationsToolbarTestObject(TestObjectReference reference) : base(reference)
 		{
 		}
 		public SiebCommunicationsToolbarTestObject(TestObject obj) : base(obj)

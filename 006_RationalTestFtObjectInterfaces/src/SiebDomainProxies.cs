@@ -23,8 +23,8 @@ namespace Rational.Test.Ft.Object.Interfaces {
                 base(mappedObject, anchor, scriptCommandFlags) {
         }
         
-        public SiebCurrencyTestObject(Rational.Test.Ft.Object.TestObjectReference ref_Renamed) : 
-                base(ref_Renamed) {
+        public SiebCurrencyTestObject(Rational.Test.Ft.Object.TestObjectReference reference) : 
+                base(reference) {
         }
         
         /// <summary>Constructs an object of SiebCurrency type and initializes it using
@@ -107,8 +107,8 @@ namespace Rational.Test.Ft.Object.Interfaces {
                 base(mappedObject, anchor, scriptCommandFlags) {
         }
         
-        public SiebListTestObject(Rational.Test.Ft.Object.TestObjectReference ref_Renamed) : 
-                base(ref_Renamed) {
+        public SiebListTestObject(Rational.Test.Ft.Object.TestObjectReference reference) : 
+                base(reference) {
         }
         
         /// <summary>Constructs an object of SiebList type and initializes it using
@@ -306,8 +306,8 @@ namespace Rational.Test.Ft.Object.Interfaces {
                 base(mappedObject, anchor, scriptCommandFlags) {
         }
         
-        public SiebMenuTestObject(Rational.Test.Ft.Object.TestObjectReference ref_Renamed) : 
-                base(ref_Renamed) {
+        public SiebMenuTestObject(Rational.Test.Ft.Object.TestObjectReference reference) : 
+                base(reference) {
         }
         
         /// <summary>Constructs an object of SiebMenu type and initializes it using
@@ -488,8 +488,8 @@ namespace Rational.Test.Ft.Object.Interfaces {
                 base(mappedObject, anchor, scriptCommandFlags) {
         }
         
-        public SiebPageTabsTestObject(Rational.Test.Ft.Object.TestObjectReference ref_Renamed) : 
-                base(ref_Renamed) {
+        public SiebPageTabsTestObject(Rational.Test.Ft.Object.TestObjectReference reference) : 
+                base(reference) {
         }
         
         /// <summary>Constructs an object of SiebPageTabs type and initializes it using
@@ -671,8 +671,8 @@ namespace Rational.Test.Ft.Object.Interfaces {
                 base(mappedObject, anchor, scriptCommandFlags) {
         }
         
-        public SiebPDQTestObject(Rational.Test.Ft.Object.TestObjectReference ref_Renamed) : 
-                base(ref_Renamed) {
+        public SiebPDQTestObject(Rational.Test.Ft.Object.TestObjectReference reference) : 
+                base(reference) {
         }
         
         /// <summary>Constructs an object of SiebPDQ type and initializes it using
@@ -731,8 +731,8 @@ namespace Rational.Test.Ft.Object.Interfaces {
                 base(mappedObject, anchor, scriptCommandFlags) {
         }
         
-        public SiebPicklistTestObject(Rational.Test.Ft.Object.TestObjectReference ref_Renamed) : 
-                base(ref_Renamed) {
+        public SiebPicklistTestObject(Rational.Test.Ft.Object.TestObjectReference reference) : 
+                base(reference) {
         }
         
         /// <summary>Constructs an object of SiebPicklist type and initializes it using
@@ -799,8 +799,8 @@ namespace Rational.Test.Ft.Object.Interfaces {
                 base(mappedObject, anchor, scriptCommandFlags) {
         }
         
-        public SiebRichTextTestObject(Rational.Test.Ft.Object.TestObjectReference ref_Renamed) : 
-                base(ref_Renamed) {
+        public SiebRichTextTestObject(Rational.Test.Ft.Object.TestObjectReference reference) : 
+                base(reference) {
         }
         
         /// <summary>Constructs an object of SiebRichText type and initializes it using
@@ -839,8 +839,8 @@ namespace Rational.Test.Ft.Object.Interfaces {
                 base(mappedObject, anchor, scriptCommandFlags) {
         }
         
-        public SiebScreenTestObject(Rational.Test.Ft.Object.TestObjectReference ref_Renamed) : 
-                base(ref_Renamed) {
+        public SiebScreenTestObject(Rational.Test.Ft.Object.TestObjectReference reference) : 
+                base(reference) {
         }
         
         /// <summary>Constructs an object of SiebScreen type and initializes it using
@@ -1022,8 +1022,8 @@ namespace Rational.Test.Ft.Object.Interfaces {
                 base(mappedObject, anchor, scriptCommandFlags) {
         }
         
-        public SiebScreenViewsTestObject(Rational.Test.Ft.Object.TestObjectReference ref_Renamed) : 
-                base(ref_Renamed) {
+        public SiebScreenViewsTestObject(Rational.Test.Ft.Object.TestObjectReference reference) : 
+                base(reference) {
         }
         
         /// <summary>Constructs an object of SiebScreenViews type and initializes it using
@@ -1192,8 +1192,8 @@ namespace Rational.Test.Ft.Object.Interfaces {
                 base(mappedObject, anchor, scriptCommandFlags) {
         }
         
-        public SiebTaskAssistantTestObject(Rational.Test.Ft.Object.TestObjectReference ref_Renamed) : 
-                base(ref_Renamed) {
+        public SiebTaskAssistantTestObject(Rational.Test.Ft.Object.TestObjectReference reference) : 
+                base(reference) {
         }
         
         /// <summary>Constructs an object of SiebTaskAssistant type and initializes it using

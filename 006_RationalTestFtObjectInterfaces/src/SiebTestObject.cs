@@ -53,8 +53,8 @@ namespace Rational.Test.Ft.Object.Interfaces
 		/// <summary>
 		/// Creates an object that encapsulates the original object alias
 		/// </summary>
-		/// <param name="ref">Cannot be null</param>
-		public SiebTestObject(TestObjectReference ref_Renamed) : base(ref_Renamed)
+		/// <param name="reference">Cannot be null</param>
+		public SiebTestObject(TestObjectReference reference) : base(reference)
 		{
 		}
         

@@ -46,9 +46,9 @@ namespace Rational.Test.Ft.Object.Interfaces
         /// <summary>
         /// Creating Proxy constructor
         /// </summary>
-        /// <param name="ref">TestObjectReference</param>
-        public SiebToolbarTestObject(Rational.Test.Ft.Object.TestObjectReference ref_Renamed)
-                                     : base(ref_Renamed)
+        /// <param name="reference">TestObjectReference</param>
+        public SiebToolbarTestObject(Rational.Test.Ft.Object.TestObjectReference reference)
+                                     : base(reference)
         {
         }
 
