@@ -233,14 +233,13 @@ namespace Rational.Test.Ft.Object.Interfaces {
         }
         
         /// <summary>
-        /// Despite the parameter name, the value is an int index and is sent with the "(I;)"
-        /// signature.
+        /// The index is an int and is sent with the "(I;)" signature.
         /// </summary>
-        public virtual string GetColumnRepositoryNameByIndex(int ColumnName) {
+        public virtual string GetColumnRepositoryNameByIndex(int Index) {
             object[] @params;
             object retVal;
             @params = new object[] {
-                    ColumnName};
+                    Index};
             retVal = InvokeProxyWithGuiDelay("GetColumnRepositoryNameByIndex", "(I;)", @params);
             return ((string)(retVal));
         }
@@ -390,17 +389,17 @@ namespace Rational.Test.Ft.Object.Interfaces {
         internal static SiebMenuTestObjectDictionary CreateDictionary(TestObject[] objects) {
             SiebMenuTestObjectDictionary dictionary = new SiebMenuTestObjectDictionary();
             SiebMenuTestObject obj;
-            foreach (TestObject obj_loopVariable in objects) {
+            foreach (TestObject testObject in objects) {
                 // A direct cast, so an element of any other proxy type throws InvalidCastException
                 // here, outside the try block, and ends the whole build. A null array also throws,
                 // at the foreach.
-                obj = ((SiebMenuTestObject)(obj_loopVariable));
+                obj = ((SiebMenuTestObject)(testObject));
                 try {
                     // Any exception while reading the key or adding the entry is swallowed, so
                     // that object is silently left out. A duplicate repository name keeps only the
                     // first object with that name, and one whose property is missing or not a
                     // string is dropped.
-                    dictionary.Add(((string)(((TestObject)(obj)).GetProperty(REPOSITORY_NAME))), obj);
+                    dictionary.Add(((string)(obj.GetProperty(REPOSITORY_NAME))), obj);
                 }
                 catch (System.Exception e) {
                 }
@@ -442,7 +441,7 @@ namespace Rational.Test.Ft.Object.Interfaces {
             // Enumeration yields the proxy values, not DictionaryEntry pairs, unlike the inherited
             // DictionaryBase enumerator. The order follows the hash table, not the order of the
             // input array.
-            return ((System.Collections.IEnumerable)base.Dictionary.Values).GetEnumerator();
+            return base.Dictionary.Values.GetEnumerator();
         }
         
         /// <summary>Adds a new item into the collection</summary>
@@ -580,15 +579,15 @@ namespace Rational.Test.Ft.Object.Interfaces {
         internal static SiebPageTabsTestObjectDictionary CreateDictionary(TestObject[] objects) {
             SiebPageTabsTestObjectDictionary dictionary = new SiebPageTabsTestObjectDictionary();
             SiebPageTabsTestObject obj;
-            foreach (TestObject obj_loopVariable in objects) {
+            foreach (TestObject testObject in objects) {
                 // This cast sits outside the try, so an element of another type aborts the whole
                 // build instead of being skipped.
-                obj = ((SiebPageTabsTestObject)(obj_loopVariable));
+                obj = ((SiebPageTabsTestObject)(testObject));
                 try {
                     // Any failure while reading the key or adding is swallowed, so a duplicate
                     // repository name keeps only the first tab object and later ones are dropped
                     // without notice.
-                    dictionary.Add(((string)(((TestObject)(obj)).GetProperty(REPOSITORY_NAME))), obj);
+                    dictionary.Add(((string)(obj.GetProperty(REPOSITORY_NAME))), obj);
                 }
                 catch (System.Exception e) {
                 }
@@ -627,7 +626,7 @@ namespace Rational.Test.Ft.Object.Interfaces {
         
         public System.Collections.IEnumerator GetEnumerator() {
             // This yields proxy values only, in hash order.
-            return ((System.Collections.IEnumerable)base.Dictionary.Values).GetEnumerator();
+            return base.Dictionary.Values.GetEnumerator();
         }
         
         /// <summary>Adds a new item into the collection</summary>
@@ -932,15 +931,15 @@ namespace Rational.Test.Ft.Object.Interfaces {
         internal static SiebScreenTestObjectDictionary CreateDictionary(TestObject[] objects) {
             SiebScreenTestObjectDictionary dictionary = new SiebScreenTestObjectDictionary();
             SiebScreenTestObject obj;
-            foreach (TestObject obj_loopVariable in objects) {
+            foreach (TestObject testObject in objects) {
                 // This cast is outside the try, so an element of the wrong type throws and no
                 // dictionary is returned.
-                obj = ((SiebScreenTestObject)(obj_loopVariable));
+                obj = ((SiebScreenTestObject)(testObject));
                 try {
                     // Failures are swallowed per item, so a screen whose repository name
                     // duplicates an earlier one, or cannot be read, is left out of the dictionary
                     // silently.
-                    dictionary.Add(((string)(((TestObject)(obj)).GetProperty(REPOSITORY_NAME))), obj);
+                    dictionary.Add(((string)(obj.GetProperty(REPOSITORY_NAME))), obj);
                 }
                 catch (System.Exception e) {
                 }
@@ -978,7 +977,7 @@ namespace Rational.Test.Ft.Object.Interfaces {
         
         public System.Collections.IEnumerator GetEnumerator() {
             // This yields proxy values only, in hash order.
-            return ((System.Collections.IEnumerable)base.Dictionary.Values).GetEnumerator();
+            return base.Dictionary.Values.GetEnumerator();
         }
         
         /// <summary>Adds a new item into the collection</summary>
@@ -1103,14 +1102,14 @@ namespace Rational.Test.Ft.Object.Interfaces {
         internal static SiebScreenViewsTestObjectDictionary CreateDictionary(TestObject[] objects) {
             SiebScreenViewsTestObjectDictionary dictionary = new SiebScreenViewsTestObjectDictionary();
             SiebScreenViewsTestObject obj;
-            foreach (TestObject obj_loopVariable in objects) {
+            foreach (TestObject testObject in objects) {
                 // This cast is not inside the try block, so a mistyped element stops the whole
                 // build.
-                obj = ((SiebScreenViewsTestObject)(obj_loopVariable));
+                obj = ((SiebScreenViewsTestObject)(testObject));
                 try {
                     // Errors on a single item are ignored, so duplicate or unreadable repository
                     // names mean fewer entries than input objects.
-                    dictionary.Add(((string)(((TestObject)(obj)).GetProperty(REPOSITORY_NAME))), obj);
+                    dictionary.Add(((string)(obj.GetProperty(REPOSITORY_NAME))), obj);
                 }
                 catch (System.Exception e) {
                 }
@@ -1148,7 +1147,7 @@ namespace Rational.Test.Ft.Object.Interfaces {
         
         public System.Collections.IEnumerator GetEnumerator() {
             // This yields proxy values only, in hash order.
-            return ((System.Collections.IEnumerable)base.Dictionary.Values).GetEnumerator();
+            return base.Dictionary.Values.GetEnumerator();
         }
         
         /// <summary>Adds a new item into the collection</summary>
