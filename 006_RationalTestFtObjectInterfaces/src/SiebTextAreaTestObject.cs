@@ -69,8 +69,7 @@ namespace Rational.Test.Ft.Object.Interfaces
             
             // The arguments array and the signature string must stay in step: one string argument
             // for one "(L.String;)" entry.
-            object[] arguments = new System.Object[1];
-            arguments[0] = Text;
+            object[] arguments = new object[]{Text};
             // The call goes through the GUI-delay path, so the script waits for the client before
             // continuing.
             InvokeProxyWithGuiDelay("SetText", "(L.String;)", arguments);

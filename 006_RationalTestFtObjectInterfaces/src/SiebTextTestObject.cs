@@ -68,8 +68,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         {
             
             // One argument matching the single "(L.String;)" entry in the signature.
-            object[] arguments = new System.Object[1];
-            arguments[0] = Text;
+            object[] arguments = new object[]{Text};
             // The GUI-delay path lets the client settle before the next script step runs.
             InvokeProxyWithGuiDelay("SetText", "(L.String;)", arguments);
         }

@@ -67,8 +67,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual void Goto(System.String ThreadbarLinkName)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = ThreadbarLinkName;
+            object[] arguments = new object[]{ThreadbarLinkName};
             // The link is named by its displayed string, so the value passed must match the
             // breadcrumb text.
             InvokeProxyWithGuiDelay("Goto", "(L.String;)", arguments);
@@ -81,10 +80,9 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual System.String GetThreadItemByIndex(System.Int32 Index)
         {
             
-            object[] arguments = new System.Object[1];
+            object[] arguments = new object[]{Index};
             // The int is boxed and sent under the "(I;)" signature; the signature and the argument
             // type must agree.
-            arguments[0] = Index;
             object retVal = InvokeProxyWithGuiDelay("GetThreadItemByIndex", "(I;)", arguments);
             
             // A null return gives null, and a non-string return throws InvalidCastException.
@@ -98,8 +96,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual System.Boolean IsExists(System.String ThreadbarLinkName)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = ThreadbarLinkName;
+            object[] arguments = new object[]{ThreadbarLinkName};
             object retVal = InvokeProxyWithGuiDelay("IsExists", "(L.String;)", arguments);
             
             // Unboxing a null or non-boolean return throws, so the proxy must always answer with a

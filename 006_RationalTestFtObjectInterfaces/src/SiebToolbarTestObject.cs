@@ -67,8 +67,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual void Click(System.String ItemName)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = ItemName;
+            object[] arguments = new object[]{ItemName};
             // The item is named by its English, auto-captured string, so localized labels will not
             // match.
             InvokeProxyWithGuiDelay("Click", "(L.String;)", arguments);
@@ -81,8 +80,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual System.Boolean IsControlExists(System.String ItemRepositoryName)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = ItemRepositoryName;
+            object[] arguments = new object[]{ItemRepositoryName};
             // Items are looked up by repository name, not by displayed text; GetRepositoryName
             // converts between the two.
             object retVal = InvokeProxyWithGuiDelay("IsControlExists", "(L.String;)", arguments);
@@ -98,8 +96,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual System.String GetRepositoryNameByIndex(System.Int32 Index)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = Index;
+            object[] arguments = new object[]{Index};
             // The int is sent under the "(I;)" signature; the signature and the argument type must
             // agree.
             object retVal = InvokeProxyWithGuiDelay("GetRepositoryNameByIndex", "(I;)", arguments);
@@ -115,8 +112,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual System.String GetRepositoryName(System.String ItemUIName)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = ItemUIName;
+            object[] arguments = new object[]{ItemUIName};
             object retVal = InvokeProxyWithGuiDelay("GetRepositoryName", "(L.String;)", arguments);
             
             return (System.String)retVal;
@@ -129,8 +125,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual System.String GetUIName(System.String ItemRepositoryName)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = ItemRepositoryName;
+            object[] arguments = new object[]{ItemRepositoryName};
             object retVal = InvokeProxyWithGuiDelay("GetUIName", "(L.String;)", arguments);
             
             return (System.String)retVal;
@@ -143,8 +138,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual System.Boolean IsControlEnabled(System.String ItemRepositoryName)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = ItemRepositoryName;
+            object[] arguments = new object[]{ItemRepositoryName};
             // Like IsControlExists, this takes the repository name rather than the UI name.
             object retVal = InvokeProxyWithGuiDelay("IsControlEnabled", "(L.String;)", arguments);
             

@@ -67,8 +67,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual System.Int32 GetChildCount(System.String Position)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = Position;
+            object[] arguments = new object[]{Position};
             // The tree item is named by a position string that is passed through unchanged; its
             // format is set by the proxy.
             object retVal = InvokeProxyWithGuiDelay("GetChildCount", "(L.String;)", arguments);
@@ -84,8 +83,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual System.String GetTreeItemName(System.String Position)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = Position;
+            object[] arguments = new object[]{Position};
             object retVal = InvokeProxyWithGuiDelay("GetTreeItemName", "(L.String;)", arguments);
             
             return (System.String)retVal;
@@ -119,8 +117,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual void Expand(System.String Position)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = Position;
+            object[] arguments = new object[]{Position};
             // The position uses the same string format as GetChildCount.
             InvokeProxyWithGuiDelay("Expand", "(L.String;)", arguments);
         }
@@ -132,8 +129,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual void Collapse(System.String Position)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = Position;
+            object[] arguments = new object[]{Position};
             InvokeProxyWithGuiDelay("Collapse", "(L.String;)", arguments);
         }
 
@@ -144,8 +140,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual void Select(System.String Position)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = Position;
+            object[] arguments = new object[]{Position};
             InvokeProxyWithGuiDelay("Select", "(L.String;)", arguments);
         }
 
@@ -156,8 +151,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual System.String IsExpanded(System.String Position)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = Position;
+            object[] arguments = new object[]{Position};
             // The result comes back as a string, not a bool, so callers must compare text.
             object retVal = InvokeProxyWithGuiDelay("IsExpanded", "(L.String;)", arguments);
             
@@ -172,8 +166,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual System.String IsSelected(System.String Position)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = Position;
+            object[] arguments = new object[]{Position};
             // This is also returned as a string, like IsExpanded.
             object retVal = InvokeProxyWithGuiDelay("IsSelected", "(L.String;)", arguments);
             
@@ -187,8 +180,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual System.String IsExists(System.String Position)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = Position;
+            object[] arguments = new object[]{Position};
             // This is a string, unlike the IsExists methods on the other controls, which return a
             // bool.
             object retVal = InvokeProxyWithGuiDelay("IsExists", "(L.String;)", arguments);

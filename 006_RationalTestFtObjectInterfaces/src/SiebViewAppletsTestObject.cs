@@ -67,8 +67,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual void Select(System.String AppletName)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = AppletName;
+            object[] arguments = new object[]{AppletName};
             // The applet is named by the string passed, in the form the toggle control expects.
             InvokeProxyWithGuiDelay("Select", "(L.String;)", arguments);
         }
@@ -80,8 +79,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual System.Boolean IsExists(System.String AppletName)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = AppletName;
+            object[] arguments = new object[]{AppletName};
             // The result is unboxed to a bool, so a null or non-boolean return throws.
             object retVal = InvokeProxyWithGuiDelay("IsExists", "(L.String;)", arguments);
             
@@ -95,8 +93,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual System.String GetRepositoryName(System.String AppletUIName)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = AppletUIName;
+            object[] arguments = new object[]{AppletUIName};
             // This converts a displayed applet name into the repository name; GetUIName does the
             // reverse.
             object retVal = InvokeProxyWithGuiDelay("GetRepositoryName", "(L.String;)", arguments);
@@ -111,8 +108,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual System.String GetUIName(System.String AppletRepName)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = AppletRepName;
+            object[] arguments = new object[]{AppletRepName};
             object retVal = InvokeProxyWithGuiDelay("GetUIName", "(L.String;)", arguments);
             
             return (System.String)retVal;
@@ -125,8 +121,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual System.String GetRepositoryNameByIndex(System.Int32 AppletIndex)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = AppletIndex;
+            object[] arguments = new object[]{AppletIndex};
             // The int index is sent under the "(I;)" signature; the signature and the argument
             // type must agree.
             object retVal = InvokeProxyWithGuiDelay("GetRepositoryNameByIndex", "(I;)", arguments);

@@ -67,8 +67,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         public virtual System.Int32 GetClassCount(System.String ClassName)
         {
             
-            object[] arguments = new System.Object[1];
-            arguments[0] = ClassName;
+            object[] arguments = new object[]{ClassName};
             // The class name is passed as a string, which could be one of the CLASSNAME constants.
             object retVal = InvokeProxyWithGuiDelay("GetClassCount", "(L.String;)", arguments);
             
@@ -85,9 +84,7 @@ namespace Rational.Test.Ft.Object.Interfaces
             
             // The argument order, class name first and index second, must match the
             // "(L.String;I;)" signature.
-            object[] arguments = new System.Object[2];
-            arguments[0] = ClassName;
-            arguments[1] = Index;
+            object[] arguments = new object[]{ClassName, Index};
             object retVal = InvokeProxyWithGuiDelay("GetRepositoryNameByIndex", "(L.String;I;)", arguments);
             
             return (System.String)retVal;
@@ -101,9 +98,7 @@ namespace Rational.Test.Ft.Object.Interfaces
         {
             
             // The order, class name first and UI name second, matches "(L.String;L.String;)".
-            object[] arguments = new System.Object[2];
-            arguments[0] = ClassName;
-            arguments[1] = UIName;
+            object[] arguments = new object[]{ClassName, UIName};
             object retVal = InvokeProxyWithGuiDelay("GetRepositoryName", "(L.String;L.String;)", arguments);
             
             return (System.String)retVal;
