@@ -76,7 +76,7 @@ namespace Rational.Test.Ft.Object.Interfaces
 			{
 				// Calls the inherited static lookup, so the dictionary holds all Daltator children
 				// of this applet, not only controls of one type.
-				TestObject[] children = SiebApplicationTestObject.GetChildren(this);
+				TestObject[] children = SiebTestObject.GetChildren(this);
 				return SiebTestObjectDictionary.CreateDictionary(children);
 			}
 		}
