@@ -87,14 +87,14 @@ namespace Rational.Test.Ft.Domain.PBWin32
 
  		public DataWindowControl(IntPtr hWnd)
         {
-			InitDataWindowControlProxy(hWnd);
+			InitDataWindowControl(hWnd);
         }
 
 		/// <summary>
 		/// With a zero hWnd nothing is initialised: HWND stays zero and dwd stays null, so the row
 		/// and column lookups that use dwd will throw.
 		/// </summary>
-		private bool InitDataWindowControlProxy(IntPtr hWnd) 
+		private bool InitDataWindowControl(IntPtr hWnd) 
 		{	
 			bool ret = false;
 			
@@ -334,9 +334,9 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			DwDescribe("DataWindow.Zoom");
 		}
 
-		private void Sleep(int nMIlliSeconds) 
+		private void Sleep(int nMilliseconds) 
 		{
-			System.Threading.Thread.Sleep(nMIlliSeconds);
+			System.Threading.Thread.Sleep(nMilliseconds);
 		}
 
 		public string Describe(string szDescribe)
@@ -833,34 +833,34 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			ret = PBN_DataWindowGetObjectAtPointer(HWND, str, (uint)nLength); 
 			// In the detail band the reply is expected as "column<TAB>row". Parsing field 1 throws
 			// if the row field is missing or not numeric.
-			string[] strBuffer = str.ToString().Split('\t');
+			string[] fields = str.ToString().Split('\t');
 			switch (band)
 			{
 				case BandType.Detail :
 					if (!IsClickedInBlankBandArea(str.ToString()))
 					{
 						
-						string[] rowData = dwd.getDataWindowRow(Convert.ToInt32(strBuffer[1]));
-						string keyName = dwd.GetCellData(strBuffer[0],Convert.ToInt32(strBuffer[1]));
+						string[] rowData = dwd.getDataWindowRow(Convert.ToInt32(fields[1]));
+						string keyName = dwd.GetCellData(fields[0],Convert.ToInt32(fields[1]));
 						// A cell is named by its key value when the data object has one. Otherwise
 						// it falls back to the numeric row.
 						if (keyName == null || keyName.Equals(""))
-							subitem = new Cell(new Row(Convert.ToInt32(strBuffer[1])), new Column(new Name(strBuffer[0])));
+							subitem = new Cell(new Row(Convert.ToInt32(fields[1])), new Column(new Name(fields[0])));
 						else
-							subitem = new Cell(new Row(new Name(keyName)), new Column(new Name(strBuffer[0])));
+							subitem = new Cell(new Row(new Name(keyName)), new Column(new Name(fields[0])));
 
 					}
 					break;
 
 				case BandType.Header :
 					if (!IsClickedInBlankBandArea(str.ToString()))
-						subitem = new Header(new Name(strBuffer[0]));
+						subitem = new Header(new Name(fields[0]));
 					break;
 				
 				case BandType.Background :
 					// The scroll bar object is built but not kept, so the background band always
 					// yields null.
-					NCScrollBar ncBancScrollBar = new NCScrollBar(HWND,true);
+					NCScrollBar ncScrollBar = new NCScrollBar(HWND,true);
 					break;
 				default :
 					trace("Bandtype Unknown");

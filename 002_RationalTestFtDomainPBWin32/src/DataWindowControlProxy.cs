@@ -195,14 +195,14 @@ namespace Rational.Test.Ft.Domain.PBWin32
 					return (Rational.Test.Ft.Domain.ProxyTestObject[])array.ToArray(typeof(Rational.Test.Ft.Domain.ProxyTestObject));
 				}
 				string inlist = retstr;
-				string[] outlist = inlist.Split(new char[] { '\t' });
-				for(int i =0 ;i < outlist.Length; i++)
+				string[] objectNames = inlist.Split(new char[] { '\t' });
+				for(int i =0 ;i < objectNames.Length; i++)
 				{
-					string type = PBUtils.Describe(HWND,outlist[i] +".Type");
+					string type = PBUtils.Describe(HWND,objectNames[i] +".Type");
 					ProxyTestObject to = null;
 					DataWindowObject dwobject = new DataWindowObject(HWND);					
 					dwobject.Type = dwobject.GetControlType(type);
-					dwobject.Name = outlist[i];
+					dwobject.Name = objectNames[i];
 					dwobject.RefreshAll(HWND);
 					
 
@@ -211,8 +211,8 @@ namespace Rational.Test.Ft.Domain.PBWin32
 					// Non-column objects always get the generic proxy.
 					if(dwobject.Type == DataWindowObject.ControlType.COLUMN)
 					{
-						string tmp = PBUtils.Describe(HWND,outlist[i] +".Edit.Style");
-						dwobject.EditStyle = (DataWindowObject.ColumnEditStyle) dwobject.GetColumnEditStyle(tmp);  
+						string editStyle = PBUtils.Describe(HWND,objectNames[i] +".Edit.Style");
+						dwobject.EditStyle = (DataWindowObject.ColumnEditStyle) dwobject.GetColumnEditStyle(editStyle);  
 						switch(dwobject.EditStyle)
 						{
 							case DataWindowObject.ColumnEditStyle.EDIT:
@@ -261,14 +261,14 @@ namespace Rational.Test.Ft.Domain.PBWin32
 
 		public override ProxyTestObject[] GetMappableChildren()
 		{
-			ProxyTestObject[] scroogeList = GetChildren();
-			if (scroogeList == null) {
+			ProxyTestObject[] children = GetChildren();
+			if (children == null) {
 				return null;
 			}
 			ArrayList mappableTestObjects = new ArrayList();
 			// A child that should not be mapped is replaced by its own mappable children, so the
 			// result is flat.
-			foreach (ProxyTestObject to in scroogeList) {
+			foreach (ProxyTestObject to in children) {
 				if (!to.ShouldBeMapped()) {
 					ProxyTestObject[] mappableGrandChildren = to.GetMappableChildren();
 					if (mappableGrandChildren.Length > 0) {
@@ -667,18 +667,18 @@ namespace Rational.Test.Ft.Domain.PBWin32
 				DataWindowControl dw = new DataWindowControl(HWND);
 				string sValue = null;
 				int iRowIndex = -1;
-				Subitem subitm =  row.GetSubitem();
-				if(subitm != null)
+				Subitem rowSubitem =  row.GetSubitem();
+				if(rowSubitem != null)
 				{
-					if(subitm is Name)
+					if(rowSubitem is Name)
 					{
-						sValue =  ((Name)subitm).GetName();
+						sValue =  ((Name)rowSubitem).GetName();
 						string cname = ((Name)column.GetSubitem()).GetName();
 						iRowIndex = dw.GetDataWindowRowIndex(cname,sValue);
 					}
-					else if(subitm is Index)
+					else if(rowSubitem is Index)
 					{
-						iRowIndex = ((Index)subitm).GetIndex();
+						iRowIndex = ((Index)rowSubitem).GetIndex();
 					}
 				}
 				// Only -1 is rejected here. Unlike the overload that takes an offset, this one
@@ -750,18 +750,18 @@ namespace Rational.Test.Ft.Domain.PBWin32
 				DataWindowControl dw = new DataWindowControl(HWND);
 				string sValue = null;
 				int iRowIndex = -1;
-				Subitem subitm =  row.GetSubitem();
-				if(subitm != null)
+				Subitem rowSubitem =  row.GetSubitem();
+				if(rowSubitem != null)
 				{
-					if(subitm is Name)
+					if(rowSubitem is Name)
 					{
-						sValue =  ((Name)subitm).GetName();
+						sValue =  ((Name)rowSubitem).GetName();
 						string cname = ((Name)column.GetSubitem()).GetName();
 						iRowIndex = dw.GetDataWindowRowIndex(cname,sValue);
 					}
-					else if(subitm is Index)
+					else if(rowSubitem is Index)
 					{
-						iRowIndex =  ((Index)subitm).GetIndex();
+						iRowIndex =  ((Index)rowSubitem).GetIndex();
 					}
 					else
 					{
@@ -772,10 +772,10 @@ namespace Rational.Test.Ft.Domain.PBWin32
 				// -1 means the name lookup found no row.
 				if(iRowIndex <=-1 || iRowIndex >= dw.GetDataWindowRowCount())
 					throw new SubitemNotFoundException(sValue);
-				Subitem subitm1 =  column.GetSubitem();
-				if(subitm1 != null)
+				Subitem columnSubitem =  column.GetSubitem();
+				if(columnSubitem != null)
 				{
-					if(subitm1 is Name)
+					if(columnSubitem is Name)
 					{}
 					else
 						throw new UnsupportedSubitemException("Unsupported subitem for Column : Use atCoumn(atName())");

@@ -78,8 +78,8 @@ namespace Rational.Test.Ft.Domain.PBWin32
             // makes the next RefreshAll query the pointer again.
             if (name != null)
                 return;
-            String s = PBUtils.PBNDataWindowGetObjectAtPointer(this.hWnd);
-            if (s == null || s.Equals(""))
+            String objectAtPointer = PBUtils.PBNDataWindowGetObjectAtPointer(this.hWnd);
+            if (objectAtPointer == null || objectAtPointer.Equals(""))
             {
                 if (FtDebug.DEBUG)
                     debug.Debug("Error in fetching ObjectAtPoint");
@@ -89,7 +89,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
             // The reply is expected as the object name and the row number separated by one tab, so
             // "emp_name\t3" gives name "emp_name" and row 3. Any other token count leaves name
             // null and currentRow unchanged.
-            String[] tokens = s.Split('\t');
+            String[] tokens = objectAtPointer.Split('\t');
             if (tokens.Length == 2)
             {
                 this.name = tokens[0];

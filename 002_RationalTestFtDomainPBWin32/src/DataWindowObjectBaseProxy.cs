@@ -164,11 +164,11 @@ namespace Rational.Test.Ft.Domain.PBWin32
 		/// </summary>
 		/// <returns>Rectangle</returns>
 		public override Rectangle GetScreenRectangle() {
-			String datawindowObject=GetTargetObjectName();
+			String targetName=GetTargetObjectName();
 			#if DEBUG
-			debug.Debug("datawindowObject ="+datawindowObject);
+			debug.Debug("datawindowObject ="+targetName);
 			#endif
-			String describedObjectType=PBUtils.Describe(dwo.Handle,datawindowObject+".Type");
+			String describedObjectType=PBUtils.Describe(dwo.Handle,targetName+".Type");
 			#if DEBUG
 			debug.Debug(describedObjectType);
 			#endif
@@ -182,7 +182,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			#endif
 			
 			Rectangle rc=new Rectangle();
-			String parameters=datawindowObject+".X "+datawindowObject+".Y "+datawindowObject+".width "+datawindowObject+".height ";
+			String parameters=targetName+".X "+targetName+".Y "+targetName+".width "+targetName+".height ";
 			try {
 				String retValue=PBUtils.Describe(dwo.Handle,parameters);
 				String[] values=retValue.Split(new Char[] {'\n'});

@@ -86,25 +86,25 @@ namespace Rational.Test.Ft.Domain.PBWin32
         }
 
         public override ITestData GetTestData(String testDataType) {
-            ITestData args = null;
+            ITestData testData = null;
             switch (testDataType) {
                 case TESTDATA_STATE: {
-                        args = new TestData();
-                        args.SetData(GetState());
+                        testData = new TestData();
+                        testData.SetData(GetState());
                         break;
                     }
                 // Text test data is the check box label from the definition, not the cell value.
                 case PROPERTY_TEXT: {
                         String textValue = PBUtils.Describe(dwo.Handle, dwo.Name + ".CheckBox.Text");
-                        args = new TestDataText(textValue);
+                        testData = new TestDataText(textValue);
                         break;
                     }
                 default: {
-                        args = base.GetTestData(testDataType);
+                        testData = base.GetTestData(testDataType);
                         break;
                     }
             }
-            return args;
+            return testData;
         }
 
         public virtual State GetState() {

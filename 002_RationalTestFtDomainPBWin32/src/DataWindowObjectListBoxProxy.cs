@@ -87,10 +87,10 @@ namespace Rational.Test.Ft.Domain.PBWin32
             switch(testDataType)
             {
                 case TESTDATA_ALL_DATA:
-                    object[] columnNames = { "DisplayValue", "DataValue" };
+                    object[] headers = { "DisplayValue", "DataValue" };
 
-                    tableData.SetColumnHeader(0, columnNames[0]);
-                    tableData.SetColumnHeader(1, columnNames[1]);
+                    tableData.SetColumnHeader(0, headers[0]);
+                    tableData.SetColumnHeader(1, headers[1]);
 	
                     try
                     {
@@ -116,12 +116,12 @@ namespace Rational.Test.Ft.Domain.PBWin32
                     bool bColumnFound = false;
                     String selectedItem = null;
 
-                    String[] columnNames2 = dwData.getDataWindowRow(0);
+                    String[] columnNames = dwData.getDataWindowRow(0);
                     String[] columnValues = dwData.getDataWindowRow(1);
 
                     for (int i = 0; i < dwData.ColumnCount; i++)
                     {
-                        if (columnNames2[i].Equals(targetObjectName))
+                        if (columnNames[i].Equals(targetObjectName))
                         {
                             selectedItem = columnValues[i];
                             bColumnFound = true;

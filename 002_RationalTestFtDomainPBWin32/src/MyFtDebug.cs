@@ -13,7 +13,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
         /// </summary>
         private static FtDebug dbg = new FtDebug("MyFtDebugPBProxy");
         private string moduleName;
-        private static string modName;
+        private static string lastModuleName;
 
 		/// <summary>
 		/// Constructor.
@@ -25,7 +25,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			this.moduleName = name;
             // The static name is overwritten by every new instance, so MyDebug reports the most
             // recently constructed module's name.
-            MyFtDebug.modName = name;
+            MyFtDebug.lastModuleName = name;
 		}
 
 		/// <summary>
@@ -46,7 +46,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
                 // module name.
                 dbg.Debug("PBRework : core " + msg);
             // Also output to the debugger itself.
-            NativeMethods.OutputDebugString(MyFtDebug.modName + " : " + msg);
+            NativeMethods.OutputDebugString(MyFtDebug.lastModuleName + " : " + msg);
         }
 	}
 

@@ -249,7 +249,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 		/// <returns></returns>
 		public static int UnitsToPixels(int nPBUnitsValue, PBUnitAxis axis, int DatawindowUnits)
 		{
-			int nLogPixelsPerDpoint=0;
+			int nLogPixelsPerInch=0;
 			int nPixel=0;
 			IntPtr hDC = IntPtr.Zero; 
 			// The display DC is only needed to read DPI. It is released before the math so that no
@@ -258,9 +258,9 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			// GetDeviceCaps index 88 is LOGPIXELSX and 90 is LOGPIXELSY, so X and Y can use
 			// different DPI values.
 			if (axis == PBUnitAxis.X)  //x axis
-				nLogPixelsPerDpoint = GetDeviceCaps(hDC, 88);
+				nLogPixelsPerInch = GetDeviceCaps(hDC, 88);
 			else if (axis == PBUnitAxis.Y)  //y axis
-				nLogPixelsPerDpoint = GetDeviceCaps(hDC, 90);
+				nLogPixelsPerInch = GetDeviceCaps(hDC, 90);
 			if(hDC != IntPtr.Zero) DeleteDC(hDC);
 
 			switch (DatawindowUnits)
@@ -270,9 +270,9 @@ namespace Rational.Test.Ft.Domain.PBWin32
 				case 0:
 					//PowerBuilder units, scaled by the display DPI
 					if (axis == PBUnitAxis.X)  //x axis
-						nPixel = (int)(nPBUnitsValue  * nLogPixelsPerDpoint * 0.0022779);
+						nPixel = (int)(nPBUnitsValue  * nLogPixelsPerInch * 0.0022779);
 					else if (axis == PBUnitAxis.Y)  //y axis
-						nPixel = (int)(nPBUnitsValue  * nLogPixelsPerDpoint * 0.0026042);
+						nPixel = (int)(nPBUnitsValue  * nLogPixelsPerInch * 0.0026042);
 					break;
 				case 1:  
 					//already in pixels
@@ -283,7 +283,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 					break;
 				case 2:
 					//thousandths of an inch, scaled by the display DPI
-					nPixel = (int)(nPBUnitsValue * nLogPixelsPerDpoint / 1000.0);
+					nPixel = (int)(nPBUnitsValue * nLogPixelsPerInch / 1000.0);
 					break;
 				case 3:
 					//dialog units, 8 PowerBuilder units each on either axis
