@@ -212,7 +212,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 					if(dwobject.Type == DataWindowObject.ControlType.COLUMN)
 					{
 						string editStyle = PBUtils.Describe(HWND,objectNames[i] +".Edit.Style");
-						dwobject.EditStyle = (DataWindowObject.ColumnEditStyle) dwobject.GetColumnEditStyle(editStyle);  
+						dwobject.EditStyle = dwobject.GetColumnEditStyle(editStyle);  
 						switch(dwobject.EditStyle)
 						{
 							case DataWindowObject.ColumnEditStyle.EDIT:

@@ -88,7 +88,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			String allProps=PBUtils.Describe(dwo.Handle,targetName+".Attributes");
 			String[] allPropArray=allProps.Split(new char [] {'\t'});
 			for(int index=0;index<allPropArray.Length;index++) {
-				String strValue=((ProxyTestObject)this).GetProperty(allPropArray[index]).ToString();
+				String strValue=GetProperty(allPropArray[index]).ToString();
 				if (strValue.Equals("?") || strValue.Equals("!"))
 					continue;
 				retTable.Add(allPropArray[index],strValue);
@@ -106,7 +106,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 		}
 
 		public override String GetDescriptiveName() {
-			String objName=(String)((ProxyTestObject)this).GetProperty(".name");
+			String objName=(String)GetProperty(".name");
 			if (objName==null)
 				objName=base.GetDescriptiveName();
 			return objName;

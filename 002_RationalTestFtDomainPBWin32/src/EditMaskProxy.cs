@@ -35,9 +35,9 @@ namespace Rational.Test.Ft.Domain.PBWin32
                 text = "";
             // Recorded as SetText with the current text as a datapool reference; null text becomes
             // "".
-            return Sys.MethodSpecification.ProxyMethod(this, "SetText", new object[1]
+            return Sys.MethodSpecification.ProxyMethod(this, "SetText", new object[]
             {
-        Sys.MethodSpecification.DatapoolRef(text)
+                Sys.MethodSpecification.DatapoolRef(text)
             });
         }
 

@@ -31,7 +31,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			TESTDATA_LIST_DESCRIPTION = Message.Fmt("net.tabcontrol.datavp_list");
 			TESTDATA_SELECTED_DESCRIPTION = Message.Fmt("net.tabcontrol.datavp_selected");
 			// The window handle is cached once at construction, and all tab queries use it.
-			HWND = ((IWinControl)(theTestObject)).HWND;		
+			HWND = theTestObject.HWND;		
 		}
 		/// <summary>
 		/// The descriptive name is the class name
@@ -40,7 +40,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 		/// <returns></returns>
 		public override string GetDescriptiveName()
 		{
-			return PBUtils.PBNGetObjectClassName(((IWinControl)(theTestObject)).HWND);
+			return PBUtils.PBNGetObjectClassName(theTestObject.HWND);
 		}
 
 		public override string GetRole()
