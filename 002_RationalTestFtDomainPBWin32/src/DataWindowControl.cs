@@ -549,13 +549,13 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			switch (scroll)
 			{
 				case ScrollAction.SCROLLACTION_PAGEDOWN :
-					// 1405 and 1404 are the native scroll action codes, and each call moves by one
-					// page.
-					PBN_ScrollAction(HWND, 1405, 1); //PBDW_SCR_PAGEDOWN_ROW
+					// The ScrollAction values are the native scroll action codes, and each call moves
+					// by one page.
+					PBN_ScrollAction(HWND, (int)ScrollAction.SCROLLACTION_PAGEDOWN, 1); //PBDW_SCR_PAGEDOWN_ROW
 					break;
 
 				case ScrollAction.SCROLLACTION_PAGEUP :
-					PBN_ScrollAction(HWND, 1404, 1); //PBDW_SCR_PAGEUP_ROW
+					PBN_ScrollAction(HWND, (int)ScrollAction.SCROLLACTION_PAGEUP, 1); //PBDW_SCR_PAGEUP_ROW
 					break;
 
 				default				:

@@ -651,10 +651,10 @@ namespace Rational.Test.Ft.Domain.PBWin32
 					case "SCROLL_LEFT" :
 						break;
 					case "SCROLL_DOWN" :
-						PBN_ScrollAction(HWND,1405,1);
+						PBN_ScrollAction(HWND,(int)ScrollAction.SCROLLACTION_PAGEDOWN,1);
 						break;
 					case "SCROLL_UP" :
-						PBN_ScrollAction(HWND,1404,1);
+						PBN_ScrollAction(HWND,(int)ScrollAction.SCROLLACTION_PAGEUP,1);
 						break;
 				}
 			}
@@ -735,10 +735,10 @@ namespace Rational.Test.Ft.Domain.PBWin32
 					case "SCROLL_LEFT" :
 						break;
 					case "SCROLL_DOWN" :
-						PBN_ScrollAction(HWND,1405,1);
+						PBN_ScrollAction(HWND,(int)ScrollAction.SCROLLACTION_PAGEDOWN,1);
 						break;
 					case "SCROLL_UP" :
-						PBN_ScrollAction(HWND,1404,1);
+						PBN_ScrollAction(HWND,(int)ScrollAction.SCROLLACTION_PAGEUP,1);
 						break;
 				}
 			}

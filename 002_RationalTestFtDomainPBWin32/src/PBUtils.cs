@@ -263,32 +263,32 @@ namespace Rational.Test.Ft.Domain.PBWin32
 				nLogPixelsPerInch = GetDeviceCaps(hDC, 90);
 			if(hDC != IntPtr.Zero) DeleteDC(hDC);
 
-			switch (DatawindowUnits)
+			switch ((Units)DatawindowUnits)
 			{
 				// Worked example at 96 DPI: X gives 100 * 96 * 0.0022779 = 21.87, truncated to 21
 				// px. Y gives 100 * 96 * 0.0026042 = 25.0003, truncated to 25 px.
-				case 0:
+				case Units.PBUnits:
 					//PowerBuilder units, scaled by the display DPI
 					if (axis == PBUnitAxis.X)  //x axis
 						nPixel = (int)(nPBUnitsValue  * nLogPixelsPerInch * 0.0022779);
 					else if (axis == PBUnitAxis.Y)  //y axis
 						nPixel = (int)(nPBUnitsValue  * nLogPixelsPerInch * 0.0026042);
 					break;
-				case 1:  
+				case Units.Pixels:  
 					//already in pixels
 					if (axis == PBUnitAxis.X)  //x axis
 						nPixel = nPBUnitsValue;
 					else if (axis == PBUnitAxis.Y)  //y axis
 						nPixel = nPBUnitsValue;
 					break;
-				case 2:
+				case Units.Thousandths:
 					//thousandths of an inch, scaled by the display DPI
 					nPixel = (int)(nPBUnitsValue * nLogPixelsPerInch / 1000.0);
 					break;
-				case 3:
+				case Units.DialogUnits:
 					//dialog units, 8 PowerBuilder units each on either axis
 					nPBUnitsValue *= 8;
-					goto case 0;
+					goto case Units.PBUnits;
 			}
 			return nPixel;
 		}
