@@ -341,7 +341,6 @@ namespace Rational.Test.Ft.Domain.PBWin32
 
 		public string Describe(string szDescribe)
 		{
-			string retval;
 			uint ulBytesCopied = 0;
 			StringBuilder strIn=new StringBuilder(1000);
 			StringBuilder strOut=new StringBuilder(5000);
@@ -350,9 +349,8 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			// The output buffer is 5000 characters and the native call is told the same limit, so
 			// longer replies are cut to fit. The returned byte count is not used.
 			ulBytesCopied = PBN_DataWindowDescribe(HWND, strIn, strOut, 5000);
-			retval = strOut.ToString();
 			
-			return retval;
+			return strOut.ToString();
 		}
 
 		public int DescribeToInt(string szDescribe) 
@@ -364,8 +362,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 		
 		public virtual Subitem GetSubitemAtPoint(Point pt)
 		{
-			Subitem	subitem = null;
-			return	subitem;
+			return	null;
 		}
 
 		private static int getIntValue(string describe)
@@ -424,9 +421,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 
 				// The fallback takes the first digit run in the reply, so a decorated value such
 				// as a quoted number still converts.
-				int i = getIntValue(szVal);
-				
-				return UnitsToPixels(i, axis);
+				return UnitsToPixels(getIntValue(szVal), axis);
 			}			
 		}
 
@@ -439,7 +434,6 @@ namespace Rational.Test.Ft.Domain.PBWin32
 
 		public	Rectangle	GetDataWindowClientArea()
 		{
-			Rectangle	retrect = new Rectangle();
 			Rect		ftrect = new Rect();
 
 			Win32Layer.GetClientRect(HWND, ref ftrect);
@@ -450,8 +444,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			ftrect.right = ftrect.left + ftrect.right;
 			ftrect.bottom = ftrect.top + ftrect.bottom;
 
-			retrect = ConvertFTRectToSystemRect(ftrect);
-			return retrect;
+			return ConvertFTRectToSystemRect(ftrect);
 		}
 
 		public Rectangle	GetBandRect(BandType band)

@@ -194,8 +194,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 					if(FtDebug.DEBUG) debug.Debug("We have a null list");
 					return (Rational.Test.Ft.Domain.ProxyTestObject[])array.ToArray(typeof(Rational.Test.Ft.Domain.ProxyTestObject));
 				}
-				string inlist = retstr;
-				string[] objectNames = inlist.Split(new char[] { '\t' });
+				string[] objectNames = retstr.Split(new char[] { '\t' });
 				for(int i =0 ;i < objectNames.Length; i++)
 				{
 					string type = PBUtils.Describe(HWND,objectNames[i] +".Type");
@@ -568,10 +567,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 
 		protected Subitem GetScrollbarSubitem(Point point)
 		{
-			Subitem subitem = null;
-			
-			subitem = Location.GetScrollDown();
-			return subitem;
+			return Location.GetScrollDown();
 		}
 
         public Subitem GetSubitemAtPoint(Point point, IntPtr hWnd) 
@@ -583,19 +579,15 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			}
 			DataWindowControl dw = new DataWindowControl(hWnd);
 
-			Subitem subitem = null;
-
 			BandType bt = dw.GetBandAtPointer();
 			DataWindowData data = new DataWindowData(hWnd);
 			
-			subitem = dw.GetObjectAtPointer(point);
-			return subitem;
+			return dw.GetObjectAtPointer(point);
         }
 
 		private Point ConvertFTPointToSystemPoint(Rational.Test.Ft.Sys.Graphical.Point pt)
 		{
-			Point p = new Point(pt.x,pt.y);
-			return p;
+			return new Point(pt.x,pt.y);
 		}
 
 		private Rational.Test.Ft.Sys.Graphical.Point ConvertSystemPointToFTPoint(Point pt)

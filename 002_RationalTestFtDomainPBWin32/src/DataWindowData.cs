@@ -86,12 +86,10 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			try {
 				using (StreamReader sr = new StreamReader(szDataFile)) {
 					string line;
-					string[] temp;
 					while ((line = sr.ReadLine()) != null){
 						// One string[] per line, split on tabs; empty cells stay as empty strings,
 						// so the column count of a row equals its tab count plus one.
-						temp = line.Split(new char[] { '\t' });
-						Data.Add(temp);
+						Data.Add(line.Split(new char[] { '\t' }));
 					}
 					sr.Close();
 				}

@@ -129,8 +129,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 					debug.Debug("get_Rectangle");
 				// The rectangle is looked up again on every read, so it follows later layout
 				// changes of the grid.
-				Rectangle rc=PBUtils.GetScreenRectangleofDataWindowObject(hWnd, Name);
-				return rc;
+				return PBUtils.GetScreenRectangleofDataWindowObject(hWnd, Name);
 			}
 		}
 

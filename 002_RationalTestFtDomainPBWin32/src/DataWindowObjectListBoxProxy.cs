@@ -78,9 +78,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
             listValues = listValues.Trim();
             if (FtDebug.DEBUG) debug.Debug("Values = " + listValues);
 
-            String values = listValues;
- 			
-            String[] valuesTokens= values.Split('/');
+            String[] valuesTokens= listValues.Split('/');
 
             TestDataTable tableData = new TestDataTable("Table data", "Table data", "TESTDATA_TABLE");
 	

@@ -43,8 +43,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
             {
                 DataWindowData dw = new DataWindowData(dwo.Handle);
                 // Row 1 is read, so only the first data row is ever reported.
-                String data = dw.GetCellData(dwo.Name, 1);
-                return data;
+                return dw.GetCellData(dwo.Name, 1);
             }
             else
                 return base.GetProperty(propertyName);
@@ -63,9 +62,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
         {
             if (FtDebug.DEBUG) debug.Debug("GetTestDataTypes");
 
-            Hashtable dataVps = base.GetTestDataTypes();
-
-            return dataVps;
+            return base.GetTestDataTypes();
         }
 
         /// <summary>
@@ -77,9 +74,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
             if (FtDebug.DEBUG) debug.Debug("Text DataVp");
             DataWindowData dw = new DataWindowData(dwo.Handle);
             String data = dw.GetCellData(dwo.Name, 1);
-            ITestData testData = new TestDataText(data);
-
-            return testData;
+            return new TestDataText(data);
         }
     }
 }

@@ -121,13 +121,11 @@ namespace Rational.Test.Ft.Domain.PBWin32
 		/// <param name="inPut"></param>
 		/// <returns></returns>
 		public static long PBNDataWindowGetChild(IntPtr hWnd,  string inPut)
-		{   long hWndDWChild = 0;
-			InitializePBNative();
+		{   InitializePBNative();
 			int iBufferLen = MAX_TEXT*4;
 			StringBuilder sbStr = new StringBuilder(iBufferLen);
 			sbStr.Append(inPut);
-			hWndDWChild = PBN_DataWindowGetChild(hWnd, sbStr);
-			return hWndDWChild;
+			return PBN_DataWindowGetChild(hWnd, sbStr);
 		}
 		/// <summary>
 		/// Get DataWindow current row
@@ -137,10 +135,8 @@ namespace Rational.Test.Ft.Domain.PBWin32
 		public static int PBNGetDataWindowCurrentRow(IntPtr hWnd)
 		{   // get the current row
 			InitializePBNative();
-			string strCurRow=null;
-			strCurRow = PBNDataWindowDescribe(hWnd,"evaluate('CurrentRow()',1)");
 			// Convert.ToInt32 throws FormatException if the evaluate result is not numeric text.
-			return Convert.ToInt32(strCurRow);
+			return Convert.ToInt32(PBNDataWindowDescribe(hWnd,"evaluate('CurrentRow()',1)"));
 		}
 		/// <summary>
 		/// Run DataWindow Describe function.
@@ -151,7 +147,6 @@ namespace Rational.Test.Ft.Domain.PBWin32
 		/// <returns>string</returns>
 		private static string PBNDataWindowDescribe(IntPtr hWnd, string szDescribe)
 		{   InitializePBNative();
-			string sReturn;
 			uint uReturn = 0;
 			StringBuilder sbStr = new StringBuilder(1000);
 			StringBuilder sbBuf = new StringBuilder(5000);
@@ -159,8 +154,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			// The length passed must match the sbBuf capacity, or the native call could write past
 			// it.
 			uReturn = PBN_DataWindowDescribe(hWnd, sbStr, sbBuf, 5000);
-			sReturn = sbBuf.ToString();
-			return sReturn;
+			return sbBuf.ToString();
 		}
 		/// <summary>
 		/// Get the tab page item text.
@@ -183,7 +177,6 @@ namespace Rational.Test.Ft.Domain.PBWin32
 		/// <returns></returns>
 		public static string Describe(IntPtr hWnd, string szDescribe)
 		{
-			string sReturn;
 			uint uReturn = 0;
 			StringBuilder sbStr = new StringBuilder(1000);
 			// Uses a larger output buffer than PBNDataWindowDescribe, since replies such as
@@ -192,8 +185,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 			StringBuilder sbBuf = new StringBuilder(15000);
 			sbStr.Append(szDescribe);
 			uReturn = PBN_DataWindowDescribe(hWnd, sbStr, sbBuf, 15000);
-			sReturn = sbBuf.ToString();
-			return sReturn;
+			return sbBuf.ToString();
 		}
 		/// <summary>
 		/// Get DataWindow object name at pointer.
@@ -236,8 +228,7 @@ namespace Rational.Test.Ft.Domain.PBWin32
 		/// <param name="nPBUnitsValue"></param>
 		/// <returns></returns>
 		public static int UnitsToPixels(int nPBUnitsValue, PBUnitAxis axis)
-		{	int nPixel = UnitsToPixels(nPBUnitsValue, axis, (int)PBUnitsforThisDW);
-			return nPixel;
+		{	return UnitsToPixels(nPBUnitsValue, axis, (int)PBUnitsforThisDW);
 		}
 		/// <summary>
 		/// Convert PowerBuilder units vertical measurement ('n') or horizontal measurement(' n/2 ') to Pixels

@@ -223,15 +223,11 @@ namespace Rational.Test.Ft.Domain.PBWin32
 
 			switch (testDataType)
 			{	case TESTDATA_LIST:
-				{	string[]itemList = null;
-					itemList = GetItemList(ALL_ITEMS);
-					result = new TestDataList(new TestDataElementList(itemList));
+				{	result = new TestDataList(new TestDataElementList(GetItemList(ALL_ITEMS)));
 					break;
 				}
 				case TESTDATA_SELECTED:
-				{	string[]itemList = null;
-					itemList = GetItemList(SELECTED_ITEM);
-					result = new TestDataList(new TestDataElementList(itemList));
+				{	result = new TestDataList(new TestDataElementList(GetItemList(SELECTED_ITEM)));
 					break;
 				}
 				default:
