@@ -16,7 +16,7 @@ namespace Interop.cascomLib {
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
 			Guid _g = new Guid(new byte[16] { 191, 106, 80, 97, 230, 213, 117, 65, 132, 21, 168, 251, 90, 2, 226, 178 });
 			m_ConnectionPointContainer.FindConnectionPoint(ref _g, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
