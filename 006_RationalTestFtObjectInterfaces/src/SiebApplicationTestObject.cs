@@ -174,17 +174,17 @@ namespace Rational.Test.Ft.Object.Interfaces
 		public static SiebApplicationTestObject GetDaltatorApplication(string applicationName)
 		{
 			SiebApplicationTestObject app = null;
-			RootTestObject testObject = RootTestObject.GetRootTestObject();
+			RootTestObject root = RootTestObject.GetRootTestObject();
 
-			if (testObject != null)
+			if (root != null)
 			{
 				// Searches only direct children of the root for an application with this
 				// repository name.
-				TestObject temp = GetChildOfNameAndType(testObject, applicationName, CLASSNAME);
-				if (temp != null)
+				TestObject match = GetChildOfNameAndType(root, applicationName, CLASSNAME);
+				if (match != null)
 				{
 					// The as cast gives null if the match is not an application test object.
-					app = temp as SiebApplicationTestObject;
+					app = match as SiebApplicationTestObject;
 				}
 			}
 			return app;
